@@ -21,15 +21,15 @@ namespace BLL
 			// Row counter. It goes up only for entries that are kept, so RowIndex values are 1, 2,
 			// 3… with no gaps even when entries are skipped.
 			int rowIndex = 0;
-			foreach (tblPoliceDocuments_CarsAndMachineryArticle tblPoliceDocuments_CarsAndMachineryArticle in lstIn)
+			foreach (tblPoliceDocuments_CarsAndMachineryArticle article in lstIn)
 			{
 				// Every field below is written on the result of CommonClass.Clone, not on lstIn's
 				// item, and the empty-text checks read from the item itself.
-				tblPoliceDocuments_CarsAndMachineryArticle clone = CommonClass.Clone<tblPoliceDocuments_CarsAndMachineryArticle>(tblPoliceDocuments_CarsAndMachineryArticle);
+				tblPoliceDocuments_CarsAndMachineryArticle clone = CommonClass.Clone<tblPoliceDocuments_CarsAndMachineryArticle>(article);
 				// Entries that already have child entries of the same type are left out and do not
 				// use up a row number. For example, with A (no children), B (has children) and C
 				// (no children), A gets RowIndex 1 and C gets RowIndex 2.
-				if (!tblPoliceDocuments_CarsAndMachineryArticle.tblPoliceDocuments_CarsAndMachineryArticles.Any<tblPoliceDocuments_CarsAndMachineryArticle>())
+				if (!article.tblPoliceDocuments_CarsAndMachineryArticles.Any<tblPoliceDocuments_CarsAndMachineryArticle>())
 				{
 					clone.ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
 					clone.UserID = userID;
@@ -46,15 +46,15 @@ namespace BLL
 					clone.RegressDescription = (string.IsNullOrEmpty(clone.RegressDescription) ? "" : clone.RegressDescription);
 					// Every "---" assignment from here on has the same rule: a null or empty
 					// source text becomes "---", and any other value is copied unchanged.
-					clone.ContractNumber = (string.IsNullOrEmpty(tblPoliceDocuments_CarsAndMachineryArticle.ContractNumber) ? "---" : tblPoliceDocuments_CarsAndMachineryArticle.ContractNumber);
-					clone.PartnersInfo = (string.IsNullOrEmpty(tblPoliceDocuments_CarsAndMachineryArticle.PartnersInfo) ? "---" : tblPoliceDocuments_CarsAndMachineryArticle.PartnersInfo);
-					clone.BeneficiaryName = (string.IsNullOrEmpty(tblPoliceDocuments_CarsAndMachineryArticle.BeneficiaryName) ? "---" : tblPoliceDocuments_CarsAndMachineryArticle.BeneficiaryName);
-					clone.CarOwnerInfo = (string.IsNullOrEmpty(tblPoliceDocuments_CarsAndMachineryArticle.CarOwnerInfo) ? "---" : tblPoliceDocuments_CarsAndMachineryArticle.CarOwnerInfo);
-					clone.CarName = (string.IsNullOrEmpty(tblPoliceDocuments_CarsAndMachineryArticle.CarName) ? "---" : tblPoliceDocuments_CarsAndMachineryArticle.CarName);
-					clone.CarModel = (string.IsNullOrEmpty(tblPoliceDocuments_CarsAndMachineryArticle.CarModel) ? "---" : tblPoliceDocuments_CarsAndMachineryArticle.CarModel);
-					clone.Technical = (string.IsNullOrEmpty(tblPoliceDocuments_CarsAndMachineryArticle.Technical) ? "---" : tblPoliceDocuments_CarsAndMachineryArticle.Technical);
-					clone.DocumentNumber = (string.IsNullOrEmpty(tblPoliceDocuments_CarsAndMachineryArticle.DocumentNumber) ? "---" : tblPoliceDocuments_CarsAndMachineryArticle.DocumentNumber);
-					clone.Description = (string.IsNullOrEmpty(tblPoliceDocuments_CarsAndMachineryArticle.Description) ? "---" : tblPoliceDocuments_CarsAndMachineryArticle.Description);
+					clone.ContractNumber = (string.IsNullOrEmpty(article.ContractNumber) ? "---" : article.ContractNumber);
+					clone.PartnersInfo = (string.IsNullOrEmpty(article.PartnersInfo) ? "---" : article.PartnersInfo);
+					clone.BeneficiaryName = (string.IsNullOrEmpty(article.BeneficiaryName) ? "---" : article.BeneficiaryName);
+					clone.CarOwnerInfo = (string.IsNullOrEmpty(article.CarOwnerInfo) ? "---" : article.CarOwnerInfo);
+					clone.CarName = (string.IsNullOrEmpty(article.CarName) ? "---" : article.CarName);
+					clone.CarModel = (string.IsNullOrEmpty(article.CarModel) ? "---" : article.CarModel);
+					clone.Technical = (string.IsNullOrEmpty(article.Technical) ? "---" : article.Technical);
+					clone.DocumentNumber = (string.IsNullOrEmpty(article.DocumentNumber) ? "---" : article.DocumentNumber);
+					clone.Description = (string.IsNullOrEmpty(article.Description) ? "---" : article.Description);
 					list.Add(clone);
 				}
 			}
@@ -69,24 +69,24 @@ namespace BLL
 		{
 			List<tblPoliceDocuments_ChequeArticle> list = new List<tblPoliceDocuments_ChequeArticle>();
 			int rowIndex = 0;
-			foreach (tblPoliceDocuments_ChequeArticle tblPoliceDocuments_ChequeArticle in lstIn)
+			foreach (tblPoliceDocuments_ChequeArticle article in lstIn)
 			{
-				tblPoliceDocuments_ChequeArticle clone = CommonClass.Clone<tblPoliceDocuments_ChequeArticle>(tblPoliceDocuments_ChequeArticle);
+				tblPoliceDocuments_ChequeArticle clone = CommonClass.Clone<tblPoliceDocuments_ChequeArticle>(article);
 				// A cheque entry that has child cheque entries is skipped and does not move the
 				// row counter.
-				if (!tblPoliceDocuments_ChequeArticle.tblPoliceDocuments_ChequeArticles.Any<tblPoliceDocuments_ChequeArticle>())
+				if (!article.tblPoliceDocuments_ChequeArticles.Any<tblPoliceDocuments_ChequeArticle>())
 				{
 					clone.ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
 					clone.UserID = userID;
 					// Description is filled before the parent link and row number are set. Each
 					// assignment writes its own field, so this order has no effect on the result.
-					clone.Description = (string.IsNullOrEmpty(tblPoliceDocuments_ChequeArticle.Description) ? "---" : tblPoliceDocuments_ChequeArticle.Description);
+					clone.Description = (string.IsNullOrEmpty(article.Description) ? "---" : article.Description);
 					clone.PoliceDocumentID = ID;
 					clone.RowIndex = ++rowIndex;
 					clone.RegressDescription = (string.IsNullOrEmpty(clone.RegressDescription) ? "" : clone.RegressDescription);
 					// Received_PaymentName is copied as it is, even when it is null or empty; it
 					// gets no placeholder.
-					clone.Received_PaymentName = tblPoliceDocuments_ChequeArticle.Received_PaymentName;
+					clone.Received_PaymentName = article.Received_PaymentName;
 					list.Add(clone);
 				}
 			}
@@ -101,26 +101,26 @@ namespace BLL
 		{
 			List<tblPoliceDocuments_GroundArticle> list = new List<tblPoliceDocuments_GroundArticle>();
 			int rowIndex = 0;
-			foreach (tblPoliceDocuments_GroundArticle tblPoliceDocuments_GroundArticle in lstIn)
+			foreach (tblPoliceDocuments_GroundArticle article in lstIn)
 			{
-				tblPoliceDocuments_GroundArticle clone = CommonClass.Clone<tblPoliceDocuments_GroundArticle>(tblPoliceDocuments_GroundArticle);
+				tblPoliceDocuments_GroundArticle clone = CommonClass.Clone<tblPoliceDocuments_GroundArticle>(article);
 				// Land entries with their own child land entries are skipped, and the row counter
 				// stays unchanged for them.
-				if (!tblPoliceDocuments_GroundArticle.tblPoliceDocuments_GroundArticles.Any<tblPoliceDocuments_GroundArticle>())
+				if (!article.tblPoliceDocuments_GroundArticles.Any<tblPoliceDocuments_GroundArticle>())
 				{
 					clone.ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
 					clone.UserID = userID;
-					clone.ScriptoriumName = (string.IsNullOrEmpty(tblPoliceDocuments_GroundArticle.ScriptoriumName) ? "---" : tblPoliceDocuments_GroundArticle.ScriptoriumName);
-					clone.ScriptoriumNumber = (string.IsNullOrEmpty(tblPoliceDocuments_GroundArticle.ScriptoriumNumber) ? "---" : tblPoliceDocuments_GroundArticle.ScriptoriumNumber);
+					clone.ScriptoriumName = (string.IsNullOrEmpty(article.ScriptoriumName) ? "---" : article.ScriptoriumName);
+					clone.ScriptoriumNumber = (string.IsNullOrEmpty(article.ScriptoriumNumber) ? "---" : article.ScriptoriumNumber);
 					// The "---" fallback written here is replaced at the contractNumber assignment
 					// further down. The saved ContractNumber is therefore always the parameter,
 					// even when it is null or empty.
-					clone.ContractNumber = (string.IsNullOrEmpty(tblPoliceDocuments_GroundArticle.ContractNumber) ? "---" : tblPoliceDocuments_GroundArticle.ContractNumber);
-					clone.GroundOwnerInfo = (string.IsNullOrEmpty(tblPoliceDocuments_GroundArticle.GroundOwnerInfo) ? "---" : tblPoliceDocuments_GroundArticle.GroundOwnerInfo);
-					clone.GroundOwnerInfo = (string.IsNullOrEmpty(tblPoliceDocuments_GroundArticle.GroundOwnerInfo) ? "---" : tblPoliceDocuments_GroundArticle.GroundOwnerInfo);
-					clone.PartnersInfo = (string.IsNullOrEmpty(tblPoliceDocuments_GroundArticle.PartnersInfo) ? "---" : tblPoliceDocuments_GroundArticle.PartnersInfo);
-					clone.DocumentNumber = (string.IsNullOrEmpty(tblPoliceDocuments_GroundArticle.DocumentNumber) ? "---" : tblPoliceDocuments_GroundArticle.DocumentNumber);
-					clone.Description = (string.IsNullOrEmpty(tblPoliceDocuments_GroundArticle.Description) ? "---" : tblPoliceDocuments_GroundArticle.Description);
+					clone.ContractNumber = (string.IsNullOrEmpty(article.ContractNumber) ? "---" : article.ContractNumber);
+					clone.GroundOwnerInfo = (string.IsNullOrEmpty(article.GroundOwnerInfo) ? "---" : article.GroundOwnerInfo);
+					clone.GroundOwnerInfo = (string.IsNullOrEmpty(article.GroundOwnerInfo) ? "---" : article.GroundOwnerInfo);
+					clone.PartnersInfo = (string.IsNullOrEmpty(article.PartnersInfo) ? "---" : article.PartnersInfo);
+					clone.DocumentNumber = (string.IsNullOrEmpty(article.DocumentNumber) ? "---" : article.DocumentNumber);
+					clone.Description = (string.IsNullOrEmpty(article.Description) ? "---" : article.Description);
 					clone.PoliceDocumentsID = ID;
 					// Numbering counts only kept land entries, starting at 1.
 					clone.RowIndex = ++rowIndex;
@@ -142,21 +142,21 @@ namespace BLL
 		{
 			List<tblPoliceDocuments_PromissoryNoteArticle> list = new List<tblPoliceDocuments_PromissoryNoteArticle>();
 			int rowIndex = 0;
-			foreach (tblPoliceDocuments_PromissoryNoteArticle tblPoliceDocuments_PromissoryNoteArticle in lstIn)
+			foreach (tblPoliceDocuments_PromissoryNoteArticle article in lstIn)
 			{
-				tblPoliceDocuments_PromissoryNoteArticle clone = CommonClass.Clone<tblPoliceDocuments_PromissoryNoteArticle>(tblPoliceDocuments_PromissoryNoteArticle);
-				if (!tblPoliceDocuments_PromissoryNoteArticle.tblPoliceDocuments_PromissoryNoteArticles.Any<tblPoliceDocuments_PromissoryNoteArticle>())
+				tblPoliceDocuments_PromissoryNoteArticle clone = CommonClass.Clone<tblPoliceDocuments_PromissoryNoteArticle>(article);
+				if (!article.tblPoliceDocuments_PromissoryNoteArticles.Any<tblPoliceDocuments_PromissoryNoteArticle>())
 				{
 					clone.ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
 					clone.UserID = userID;
 					// This placeholder is replaced by the contractNumber parameter a few lines
 					// below.
-					clone.ContractNumber = (string.IsNullOrEmpty(tblPoliceDocuments_PromissoryNoteArticle.ContractNumber) ? "---" : tblPoliceDocuments_PromissoryNoteArticle.ContractNumber);
-					clone.PromissoryNoteNumber = (string.IsNullOrEmpty(tblPoliceDocuments_PromissoryNoteArticle.PromissoryNoteNumber) ? "---" : tblPoliceDocuments_PromissoryNoteArticle.PromissoryNoteNumber);
-					clone.ExporterName = (string.IsNullOrEmpty(tblPoliceDocuments_PromissoryNoteArticle.ExporterName) ? "---" : tblPoliceDocuments_PromissoryNoteArticle.ExporterName);
-					clone.BeneficiaryName = (string.IsNullOrEmpty(tblPoliceDocuments_PromissoryNoteArticle.BeneficiaryName) ? "---" : tblPoliceDocuments_PromissoryNoteArticle.BeneficiaryName);
-					clone.WarrantorName = (string.IsNullOrEmpty(tblPoliceDocuments_PromissoryNoteArticle.WarrantorName) ? "---" : tblPoliceDocuments_PromissoryNoteArticle.WarrantorName);
-					clone.Description = (string.IsNullOrEmpty(tblPoliceDocuments_PromissoryNoteArticle.Description) ? "---" : tblPoliceDocuments_PromissoryNoteArticle.Description);
+					clone.ContractNumber = (string.IsNullOrEmpty(article.ContractNumber) ? "---" : article.ContractNumber);
+					clone.PromissoryNoteNumber = (string.IsNullOrEmpty(article.PromissoryNoteNumber) ? "---" : article.PromissoryNoteNumber);
+					clone.ExporterName = (string.IsNullOrEmpty(article.ExporterName) ? "---" : article.ExporterName);
+					clone.BeneficiaryName = (string.IsNullOrEmpty(article.BeneficiaryName) ? "---" : article.BeneficiaryName);
+					clone.WarrantorName = (string.IsNullOrEmpty(article.WarrantorName) ? "---" : article.WarrantorName);
+					clone.Description = (string.IsNullOrEmpty(article.Description) ? "---" : article.Description);
 					clone.PoliceDocumentsID = ID;
 					clone.RowIndex = ++rowIndex;
 					// Runs after the placeholder above, so the saved ContractNumber is the
@@ -178,24 +178,24 @@ namespace BLL
 		{
 			List<tblPoliceDocuments_WarrantyCompanyTenderArticle> list = new List<tblPoliceDocuments_WarrantyCompanyTenderArticle>();
 			int rowIndex = 0;
-			foreach (tblPoliceDocuments_WarrantyCompanyTenderArticle tblPoliceDocuments_WarrantyCompanyTenderArticle in lstIn)
+			foreach (tblPoliceDocuments_WarrantyCompanyTenderArticle article in lstIn)
 			{
-				tblPoliceDocuments_WarrantyCompanyTenderArticle clone = CommonClass.Clone<tblPoliceDocuments_WarrantyCompanyTenderArticle>(tblPoliceDocuments_WarrantyCompanyTenderArticle);
+				tblPoliceDocuments_WarrantyCompanyTenderArticle clone = CommonClass.Clone<tblPoliceDocuments_WarrantyCompanyTenderArticle>(article);
 				// Entries with child tender entries are left out without using a row number.
-				if (!tblPoliceDocuments_WarrantyCompanyTenderArticle.tblPoliceDocuments_WarrantyCompanyTenderArticles.Any<tblPoliceDocuments_WarrantyCompanyTenderArticle>())
+				if (!article.tblPoliceDocuments_WarrantyCompanyTenderArticles.Any<tblPoliceDocuments_WarrantyCompanyTenderArticle>())
 				{
 					clone.ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
 					clone.UserID = userID;
 					// Replaced by the contractNumber parameter further down.
-					clone.ContractNumber = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyCompanyTenderArticle.ContractNumber) ? "---" : tblPoliceDocuments_WarrantyCompanyTenderArticle.ContractNumber);
-					clone.DocumentNumber = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyCompanyTenderArticle.DocumentNumber) ? "---" : tblPoliceDocuments_WarrantyCompanyTenderArticle.DocumentNumber);
-					clone.TenderSubject = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyCompanyTenderArticle.TenderSubject) ? "---" : tblPoliceDocuments_WarrantyCompanyTenderArticle.TenderSubject);
-					clone.WarrantorName = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyCompanyTenderArticle.WarrantorName) ? "---" : tblPoliceDocuments_WarrantyCompanyTenderArticle.WarrantorName);
-					clone.BeneficiaryName = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyCompanyTenderArticle.BeneficiaryName) ? "---" : tblPoliceDocuments_WarrantyCompanyTenderArticle.BeneficiaryName);
-					clone.ExporterName = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyCompanyTenderArticle.ExporterName) ? "---" : tblPoliceDocuments_WarrantyCompanyTenderArticle.ExporterName);
-					clone.Tel = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyCompanyTenderArticle.Tel) ? "---" : tblPoliceDocuments_WarrantyCompanyTenderArticle.Tel);
-					clone.Address = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyCompanyTenderArticle.Address) ? "---" : tblPoliceDocuments_WarrantyCompanyTenderArticle.Address);
-					clone.Description = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyCompanyTenderArticle.Description) ? "---" : tblPoliceDocuments_WarrantyCompanyTenderArticle.Description);
+					clone.ContractNumber = (string.IsNullOrEmpty(article.ContractNumber) ? "---" : article.ContractNumber);
+					clone.DocumentNumber = (string.IsNullOrEmpty(article.DocumentNumber) ? "---" : article.DocumentNumber);
+					clone.TenderSubject = (string.IsNullOrEmpty(article.TenderSubject) ? "---" : article.TenderSubject);
+					clone.WarrantorName = (string.IsNullOrEmpty(article.WarrantorName) ? "---" : article.WarrantorName);
+					clone.BeneficiaryName = (string.IsNullOrEmpty(article.BeneficiaryName) ? "---" : article.BeneficiaryName);
+					clone.ExporterName = (string.IsNullOrEmpty(article.ExporterName) ? "---" : article.ExporterName);
+					clone.Tel = (string.IsNullOrEmpty(article.Tel) ? "---" : article.Tel);
+					clone.Address = (string.IsNullOrEmpty(article.Address) ? "---" : article.Address);
+					clone.Description = (string.IsNullOrEmpty(article.Description) ? "---" : article.Description);
 					clone.PoliceDocumentsID = iD;
 					clone.RowIndex = ++rowIndex;
 					// Runs last among the ContractNumber writes, so the parameter is what gets
@@ -216,25 +216,25 @@ namespace BLL
 		{
 			List<tblPoliceDocuments_WarrantyWorkArticle> list = new List<tblPoliceDocuments_WarrantyWorkArticle>();
 			int rowIndex = 0;
-			foreach (tblPoliceDocuments_WarrantyWorkArticle tblPoliceDocuments_WarrantyWorkArticle in lstIn)
+			foreach (tblPoliceDocuments_WarrantyWorkArticle article in lstIn)
 			{
-				tblPoliceDocuments_WarrantyWorkArticle clone = CommonClass.Clone<tblPoliceDocuments_WarrantyWorkArticle>(tblPoliceDocuments_WarrantyWorkArticle);
+				tblPoliceDocuments_WarrantyWorkArticle clone = CommonClass.Clone<tblPoliceDocuments_WarrantyWorkArticle>(article);
 				// Entries with child work guarantee entries are skipped, and the counter does not
 				// move for them.
-				if (!tblPoliceDocuments_WarrantyWorkArticle.tblPoliceDocuments_WarrantyWorkArticles.Any<tblPoliceDocuments_WarrantyWorkArticle>())
+				if (!article.tblPoliceDocuments_WarrantyWorkArticles.Any<tblPoliceDocuments_WarrantyWorkArticle>())
 				{
 					clone.ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
 					clone.UserID = userID;
 					// Replaced by the contractNumber parameter further down.
-					clone.ContractNumber = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyWorkArticle.ContractNumber) ? "---" : tblPoliceDocuments_WarrantyWorkArticle.ContractNumber);
-					clone.SubjectTreaty = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyWorkArticle.SubjectTreaty) ? "---" : tblPoliceDocuments_WarrantyWorkArticle.SubjectTreaty);
-					clone.WarrantorName = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyWorkArticle.WarrantorName) ? "---" : tblPoliceDocuments_WarrantyWorkArticle.WarrantorName);
-					clone.BeneficiaryName = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyWorkArticle.BeneficiaryName) ? "---" : tblPoliceDocuments_WarrantyWorkArticle.BeneficiaryName);
-					clone.ExporterName = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyWorkArticle.ExporterName) ? "---" : tblPoliceDocuments_WarrantyWorkArticle.ExporterName);
-					clone.Address = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyWorkArticle.Address) ? "---" : tblPoliceDocuments_WarrantyWorkArticle.Address);
-					clone.Tel = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyWorkArticle.Tel) ? "---" : tblPoliceDocuments_WarrantyWorkArticle.Tel);
-					clone.DocumentNumber = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyWorkArticle.DocumentNumber) ? "---" : tblPoliceDocuments_WarrantyWorkArticle.DocumentNumber);
-					clone.Description = (string.IsNullOrEmpty(tblPoliceDocuments_WarrantyWorkArticle.Description) ? "---" : tblPoliceDocuments_WarrantyWorkArticle.Description);
+					clone.ContractNumber = (string.IsNullOrEmpty(article.ContractNumber) ? "---" : article.ContractNumber);
+					clone.SubjectTreaty = (string.IsNullOrEmpty(article.SubjectTreaty) ? "---" : article.SubjectTreaty);
+					clone.WarrantorName = (string.IsNullOrEmpty(article.WarrantorName) ? "---" : article.WarrantorName);
+					clone.BeneficiaryName = (string.IsNullOrEmpty(article.BeneficiaryName) ? "---" : article.BeneficiaryName);
+					clone.ExporterName = (string.IsNullOrEmpty(article.ExporterName) ? "---" : article.ExporterName);
+					clone.Address = (string.IsNullOrEmpty(article.Address) ? "---" : article.Address);
+					clone.Tel = (string.IsNullOrEmpty(article.Tel) ? "---" : article.Tel);
+					clone.DocumentNumber = (string.IsNullOrEmpty(article.DocumentNumber) ? "---" : article.DocumentNumber);
+					clone.Description = (string.IsNullOrEmpty(article.Description) ? "---" : article.Description);
 					clone.PoliceDocumentsID = iD;
 					clone.RowIndex = ++rowIndex;
 					// Runs after the placeholder, so the parameter decides the saved
@@ -255,28 +255,28 @@ namespace BLL
 		{
 			List<tblPoliceDocuments_GuaranteePaymentArticle> list = new List<tblPoliceDocuments_GuaranteePaymentArticle>();
 			int rowIndex = 0;
-			foreach (tblPoliceDocuments_GuaranteePaymentArticle tblPoliceDocuments_GuaranteePaymentArticle in lstIn)
+			foreach (tblPoliceDocuments_GuaranteePaymentArticle article in lstIn)
 			{
-				tblPoliceDocuments_GuaranteePaymentArticle clone = CommonClass.Clone<tblPoliceDocuments_GuaranteePaymentArticle>(tblPoliceDocuments_GuaranteePaymentArticle);
+				tblPoliceDocuments_GuaranteePaymentArticle clone = CommonClass.Clone<tblPoliceDocuments_GuaranteePaymentArticle>(article);
 				// Entries with child payment guarantee entries are skipped without taking a row
 				// number.
-				if (!tblPoliceDocuments_GuaranteePaymentArticle.tblPoliceDocuments_GuaranteePaymentArticles.Any<tblPoliceDocuments_GuaranteePaymentArticle>())
+				if (!article.tblPoliceDocuments_GuaranteePaymentArticles.Any<tblPoliceDocuments_GuaranteePaymentArticle>())
 				{
 					clone.ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
 					clone.UserID = userID;
 					// Replaced by the contractNumber parameter further down.
-					clone.ContractNumber = (string.IsNullOrEmpty(tblPoliceDocuments_GuaranteePaymentArticle.ContractNumber) ? "---" : tblPoliceDocuments_GuaranteePaymentArticle.ContractNumber);
-					clone.SubjectContract = (string.IsNullOrEmpty(tblPoliceDocuments_GuaranteePaymentArticle.SubjectContract) ? "---" : tblPoliceDocuments_GuaranteePaymentArticle.SubjectContract);
-					clone.WarrantorName = (string.IsNullOrEmpty(tblPoliceDocuments_GuaranteePaymentArticle.WarrantorName) ? "---" : tblPoliceDocuments_GuaranteePaymentArticle.WarrantorName);
-					clone.BeneficiaryName = (string.IsNullOrEmpty(tblPoliceDocuments_GuaranteePaymentArticle.BeneficiaryName) ? "---" : tblPoliceDocuments_GuaranteePaymentArticle.BeneficiaryName);
-					clone.ExporterName = (string.IsNullOrEmpty(tblPoliceDocuments_GuaranteePaymentArticle.ExporterName) ? "---" : tblPoliceDocuments_GuaranteePaymentArticle.ExporterName);
+					clone.ContractNumber = (string.IsNullOrEmpty(article.ContractNumber) ? "---" : article.ContractNumber);
+					clone.SubjectContract = (string.IsNullOrEmpty(article.SubjectContract) ? "---" : article.SubjectContract);
+					clone.WarrantorName = (string.IsNullOrEmpty(article.WarrantorName) ? "---" : article.WarrantorName);
+					clone.BeneficiaryName = (string.IsNullOrEmpty(article.BeneficiaryName) ? "---" : article.BeneficiaryName);
+					clone.ExporterName = (string.IsNullOrEmpty(article.ExporterName) ? "---" : article.ExporterName);
 					// ToTransfer follows the same rule: empty becomes "---", any other text is
 					// copied.
-					clone.ToTransfer = (string.IsNullOrEmpty(tblPoliceDocuments_GuaranteePaymentArticle.ToTransfer) ? "---" : tblPoliceDocuments_GuaranteePaymentArticle.ToTransfer);
-					clone.Address = (string.IsNullOrEmpty(tblPoliceDocuments_GuaranteePaymentArticle.Address) ? "---" : tblPoliceDocuments_GuaranteePaymentArticle.Address);
-					clone.Tel = (string.IsNullOrEmpty(tblPoliceDocuments_GuaranteePaymentArticle.Tel) ? "---" : tblPoliceDocuments_GuaranteePaymentArticle.Tel);
-					clone.DocumentNumber = (string.IsNullOrEmpty(tblPoliceDocuments_GuaranteePaymentArticle.DocumentNumber) ? "---" : tblPoliceDocuments_GuaranteePaymentArticle.DocumentNumber);
-					clone.Description = (string.IsNullOrEmpty(tblPoliceDocuments_GuaranteePaymentArticle.Description) ? "---" : tblPoliceDocuments_GuaranteePaymentArticle.Description);
+					clone.ToTransfer = (string.IsNullOrEmpty(article.ToTransfer) ? "---" : article.ToTransfer);
+					clone.Address = (string.IsNullOrEmpty(article.Address) ? "---" : article.Address);
+					clone.Tel = (string.IsNullOrEmpty(article.Tel) ? "---" : article.Tel);
+					clone.DocumentNumber = (string.IsNullOrEmpty(article.DocumentNumber) ? "---" : article.DocumentNumber);
+					clone.Description = (string.IsNullOrEmpty(article.Description) ? "---" : article.Description);
 					clone.PoliceDocumentsID = iD;
 					clone.RowIndex = ++rowIndex;
 					// Runs after the placeholder, so the saved ContractNumber is always the
@@ -298,18 +298,18 @@ namespace BLL
 		{
 			List<tblPoliceDocuments_CustomsGuaranteeArticle> list = new List<tblPoliceDocuments_CustomsGuaranteeArticle>();
 			int rowIndex = 0;
-			foreach (tblPoliceDocuments_CustomsGuaranteeArticle tblPoliceDocuments_CustomsGuaranteeArticle in lstIn)
+			foreach (tblPoliceDocuments_CustomsGuaranteeArticle article in lstIn)
 			{
-				tblPoliceDocuments_CustomsGuaranteeArticle clone = CommonClass.Clone<tblPoliceDocuments_CustomsGuaranteeArticle>(tblPoliceDocuments_CustomsGuaranteeArticle);
+				tblPoliceDocuments_CustomsGuaranteeArticle clone = CommonClass.Clone<tblPoliceDocuments_CustomsGuaranteeArticle>(article);
 				// Entries with child customs entries are skipped and do not move the row counter.
-				if (!tblPoliceDocuments_CustomsGuaranteeArticle.tblPoliceDocuments_CustomsGuaranteeArticles.Any<tblPoliceDocuments_CustomsGuaranteeArticle>())
+				if (!article.tblPoliceDocuments_CustomsGuaranteeArticles.Any<tblPoliceDocuments_CustomsGuaranteeArticle>())
 				{
 					clone.ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
 					clone.UserID = userID;
 					// Replaced by the contractNumber parameter a few lines below.
-					clone.ContractNumber = (string.IsNullOrEmpty(tblPoliceDocuments_CustomsGuaranteeArticle.ContractNumber) ? "---" : tblPoliceDocuments_CustomsGuaranteeArticle.ContractNumber);
-					clone.DocumentNumber = (string.IsNullOrEmpty(tblPoliceDocuments_CustomsGuaranteeArticle.DocumentNumber) ? "---" : tblPoliceDocuments_CustomsGuaranteeArticle.DocumentNumber);
-					clone.Description = (string.IsNullOrEmpty(tblPoliceDocuments_CustomsGuaranteeArticle.Description) ? "---" : tblPoliceDocuments_CustomsGuaranteeArticle.Description);
+					clone.ContractNumber = (string.IsNullOrEmpty(article.ContractNumber) ? "---" : article.ContractNumber);
+					clone.DocumentNumber = (string.IsNullOrEmpty(article.DocumentNumber) ? "---" : article.DocumentNumber);
+					clone.Description = (string.IsNullOrEmpty(article.Description) ? "---" : article.Description);
 					clone.PoliceDocumentsID = iD;
 					clone.RowIndex = ++rowIndex;
 					// Set before the later placeholder assignments, but none of them writes
@@ -319,13 +319,13 @@ namespace BLL
 					clone.RegressDescription = (string.IsNullOrEmpty(clone.RegressDescription) ? "" : clone.RegressDescription);
 					// The fields from here down get "---" when their source is null or empty, the
 					// same rule as the fields filled before the row number.
-					clone.ClearanceSubject = (string.IsNullOrEmpty(tblPoliceDocuments_CustomsGuaranteeArticle.ClearanceSubject) ? "---" : tblPoliceDocuments_CustomsGuaranteeArticle.ClearanceSubject);
-					clone.BeneficiaryName = (string.IsNullOrEmpty(tblPoliceDocuments_CustomsGuaranteeArticle.BeneficiaryName) ? "---" : tblPoliceDocuments_CustomsGuaranteeArticle.BeneficiaryName);
-					clone.ExporterName = (string.IsNullOrEmpty(tblPoliceDocuments_CustomsGuaranteeArticle.ExporterName) ? "---" : tblPoliceDocuments_CustomsGuaranteeArticle.ExporterName);
-					clone.WarrantorName = (string.IsNullOrEmpty(tblPoliceDocuments_CustomsGuaranteeArticle.WarrantorName) ? "---" : tblPoliceDocuments_CustomsGuaranteeArticle.WarrantorName);
-					clone.Address = (string.IsNullOrEmpty(tblPoliceDocuments_CustomsGuaranteeArticle.Address) ? "---" : tblPoliceDocuments_CustomsGuaranteeArticle.Address);
-					clone.Tel = (string.IsNullOrEmpty(tblPoliceDocuments_CustomsGuaranteeArticle.Tel) ? "---" : tblPoliceDocuments_CustomsGuaranteeArticle.Tel);
-					clone.CustomsApplicantName = (string.IsNullOrEmpty(tblPoliceDocuments_CustomsGuaranteeArticle.CustomsApplicantName) ? "---" : tblPoliceDocuments_CustomsGuaranteeArticle.CustomsApplicantName);
+					clone.ClearanceSubject = (string.IsNullOrEmpty(article.ClearanceSubject) ? "---" : article.ClearanceSubject);
+					clone.BeneficiaryName = (string.IsNullOrEmpty(article.BeneficiaryName) ? "---" : article.BeneficiaryName);
+					clone.ExporterName = (string.IsNullOrEmpty(article.ExporterName) ? "---" : article.ExporterName);
+					clone.WarrantorName = (string.IsNullOrEmpty(article.WarrantorName) ? "---" : article.WarrantorName);
+					clone.Address = (string.IsNullOrEmpty(article.Address) ? "---" : article.Address);
+					clone.Tel = (string.IsNullOrEmpty(article.Tel) ? "---" : article.Tel);
+					clone.CustomsApplicantName = (string.IsNullOrEmpty(article.CustomsApplicantName) ? "---" : article.CustomsApplicantName);
 					list.Add(clone);
 				}
 			}
