@@ -131,7 +131,7 @@ namespace BLL
                 // whatever controlDate or isCheckDate say.
                 if (doc.DocumentDate != DocumentDate)
                 {
-                    if (lstSubSystem.Any() || doc.tblDocumentArticles.Any(q => q.UsedInSubSystem != 0))
+                    if (lstSubSystem.Any() || doc.tblDocumentArticles.Any(q => q.UsedInSubSystem != (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument))
                         _lstMessage.Add(new ErrorCode(EnumErrorCode.CannotChangeDocumentDateBecauseThisDocumentHaveSubSystem));
                 }
                 _lstMessage.AddRange(CheckForDocumentError(article, DocumentStatusID));

@@ -298,7 +298,7 @@ namespace BLL
                 var doc = entity.tblBankPaymentsArticles.First(q => q.tblDocument_Rel_BankPayments.Any()).tblDocument_Rel_BankPayments.First().tblDocumentArticle.tblDocument;
                 var clone = Common.CommonClass.Clone(doc);
                 clone.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                clone.tblDocumentArticles.AddRange(doc.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                clone.tblDocumentArticles.AddRange(doc.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                 entity = SingleOrDefault(q => q.ID == bankPayment.ID, bank);
                 bank.tblDocumentArticles.DeleteAllOnSubmit(entity.tblBankPaymentsArticles.SelectMany(q => q.tblDocument_Rel_BankPayments).Select(q => q.tblDocumentArticle).ToList());
                 bank.SubmitChanges();

@@ -176,11 +176,11 @@ namespace BLL
                 if (entity.tblBankReceivedArticles.Any(q => q.tblDocument_Rel_BankReceiveds.Any()) && !isSystemCall)
                 {
                     var document = entity.tblBankReceivedArticles.Where(q => q.tblDocument_Rel_BankReceiveds.Any()).First().tblDocument_Rel_BankReceiveds.First().tblDocumentArticle.tblDocument;
-                    // The voucher and its rows with UsedInSubSystem == 0 are cloned before the
+                    // The voucher and its rows with UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument are cloned before the
                     // linked voucher rows are deleted, so their values survive the deletion.
                     var cloned = CommonClass.Clone(document);
                     cloned.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    cloned.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => CommonClass.Clone(w)));
+                    cloned.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => CommonClass.Clone(w)));
                     if (cloned.ID != Guid.Empty)
                     {
                         // The slip is reloaded after the save, so the link sets reflect the rows

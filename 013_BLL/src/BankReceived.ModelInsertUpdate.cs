@@ -191,7 +191,7 @@ namespace BLL
                     var documentEntity = Common.CommonClass.Clone(doc);
                     documentEntity.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
                     documentEntity.tblDocumentArticles.AddRange(doc.tblDocumentArticles
-                        .Where(q => q.UsedInSubSystem == 0)
+                        .Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument)
                         .Select(w => Common.CommonClass.Clone(w)));
                     if (documentEntity.ID != Guid.Empty)
                     {

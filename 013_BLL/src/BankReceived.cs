@@ -314,7 +314,7 @@ namespace BLL
                     // Only voucher rows with UsedInSubSystem equal to 0 are carried into the
                     // clone, so the rows produced from this receipt are dropped here and left for
                     // Document.Update to rebuild from the receipt passed in extraParam.
-                    clone.tblDocumentArticles.AddRange(doc.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => CommonClass.Clone(w)));
+                    clone.tblDocumentArticles.AddRange(doc.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => CommonClass.Clone(w)));
                     // A cloned voucher with an empty ID is skipped, so nothing is deleted and
                     // Document.Update is not called.
                     if (clone.ID != Guid.Empty)

@@ -44,7 +44,7 @@ namespace BLL
                     // survive when the voucher is rebuilt afterwards.
                     tblDocument = sourceDocument.Clone();
                     tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    tblDocument.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0)
+                    tblDocument.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument)
                                     .Select(w => w.Clone()));
 
                 }

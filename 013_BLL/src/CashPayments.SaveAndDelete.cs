@@ -174,7 +174,7 @@ namespace BLL
                     tblDocument _tblDocument = linked.First().tblDocument_Rel_CashPayments.First().tblDocumentArticle.tblDocument;
                     _document = Common.CommonClass.Clone(_tblDocument);
                     _document.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    _document.tblDocumentArticles.AddRange(_tblDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                    _document.tblDocumentArticles.AddRange(_tblDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                 }
                 res.AddRange(CanModifiedThisCashPayment(_tblCashPayment, isSystemCall));
 
@@ -443,7 +443,7 @@ namespace BLL
                 var doc = entity.tblCashPaymentsArticles.First(q => q.tblDocument_Rel_CashPayments.Any()).tblDocument_Rel_CashPayments.First().tblDocumentArticle.tblDocument;
                 var clone = Common.CommonClass.Clone(doc);
                 clone.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                clone.tblDocumentArticles.AddRange(doc.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                clone.tblDocumentArticles.AddRange(doc.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                 entity = SingleOrDefault(q => q.ID == cashPayment.ID, bank);
                 bank.tblDocumentArticles.DeleteAllOnSubmit(entity.tblCashPaymentsArticles.SelectMany(q => q.tblDocument_Rel_CashPayments).Select(q => q.tblDocumentArticle).ToList());
                 bank.SubmitChanges();

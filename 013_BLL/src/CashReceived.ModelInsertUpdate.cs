@@ -199,11 +199,11 @@ namespace BLL
                     var document = entity.tblCashReceivedArticles.Where(q => q.tblDocument_Rel_CashReceiveds.Any()).First().tblDocument_Rel_CashReceiveds.First().tblDocumentArticle.tblDocument;
                     // The document and its articles are cloned before the linked document articles
                     // are deleted below, so Document.Update still gets their values. Only articles
-                    // with UsedInSubSystem == 0 go into the clone, so articles produced by
+                    // with UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument go into the clone, so articles produced by
                     // subsystems are left out of the rebuilt document.
                     var cloneDocument = Common.CommonClass.Clone(document);
                     cloneDocument.tblDocumentArticles = new EntitySet<LINQ.tblDocumentArticle>();
-                    cloneDocument.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                    cloneDocument.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
 
                     if (cloneDocument.ID != Guid.Empty)
                     {

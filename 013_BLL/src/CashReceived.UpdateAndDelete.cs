@@ -46,7 +46,7 @@ namespace BLL
                    // subsystem are resubmitted; Document.Update is expected to regenerate the rest
                    // from the receipt passed in data.
                    _document.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                   _document.tblDocumentArticles.AddRange(_tblDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem==0).Select(w => Common.CommonClass.Clone(w)));
+                   _document.tblDocumentArticles.AddRange(_tblDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem==(byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                    
                 }
                 res.AddRange(CanModifiedThisCashReceived(_tblCashReceived, isSystemCall));

@@ -283,7 +283,7 @@ namespace BLL
                     // from the receipt.
                     tblDocument clonedDoc = document.Clone();
                     clonedDoc.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    clonedDoc.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()));
+                    clonedDoc.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
 
 
 

@@ -55,7 +55,7 @@ namespace BLL
                     oldTblDocument = old.Clone();
                     oldTblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
                     oldTblDocument.tblDocumentArticles.AddRange(
-                        old.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone())
+                        old.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone())
                     );
                 }
                 returnValue.AddRange(CanModifiedThisChequePaymentOperation(OldChequePaymentsOperation, isSystemCall));

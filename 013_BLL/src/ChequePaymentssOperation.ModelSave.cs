@@ -271,7 +271,7 @@ namespace BLL
                     // Only articles with UsedInSubSystem equal to 0 are carried over to the copy;
                     // the articles produced from this operation are rebuilt by Document.Update
                     // from the operation entity.
-                    doc.tblDocumentArticles.AddRange(tblDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()));
+                    doc.tblDocumentArticles.AddRange(tblDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
 
                     // The operation is loaded again so that its row collection reflects the
                     // inserts and deletes just submitted, and the voucher articles linked to those

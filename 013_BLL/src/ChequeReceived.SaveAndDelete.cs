@@ -263,7 +263,7 @@ namespace BLL
                 var doc = entity.tblChequeReceivedArticles.First(q => q.tblDocument_Rel_ChequeReceiveds.Any()).tblDocument_Rel_ChequeReceiveds.First().tblDocumentArticle.tblDocument;
                 var clone = Common.CommonClass.Clone(doc);
                 clone.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                clone.tblDocumentArticles.AddRange(doc.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                clone.tblDocumentArticles.AddRange(doc.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                 entity = SingleOrDefault(q => q.ID == chequeReceived.ID, bank);
                 bank.tblDocumentArticles.DeleteAllOnSubmit(entity.tblChequeReceivedArticles.SelectMany(q => q.tblDocument_Rel_ChequeReceiveds).Select(q => q.tblDocumentArticle).ToList());
                 bank.SubmitChanges();

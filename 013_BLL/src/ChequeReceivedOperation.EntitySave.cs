@@ -265,13 +265,13 @@ namespace BLL {
                     //----------
                     if (entity.tblChequeReceivedOperationArticles.Any(predicate: q => q.tblDocument_Rel_ChequeReceivedOperations.Any()) == true) {
                         // The document is taken from the first article that has a document link.
-                        // Only document articles not owned by a subsystem (UsedInSubSystem == 0)
+                        // Only document articles not owned by a subsystem (UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument)
                         // are cloned. The subsystem rows are deleted next and regenerated through
                         // Document.Update.
                         tblDocument tblDocument1 = entity.tblChequeReceivedOperationArticles.First(predicate: q => q.tblDocument_Rel_ChequeReceivedOperations.Any()).tblDocument_Rel_ChequeReceivedOperations.First().tblDocumentArticle.tblDocument;
                         tblDocument = tblDocument1.Clone();
                         tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                        tblDocument.tblDocumentArticles.AddRange(tblDocument1.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()));
+                        tblDocument.tblDocumentArticles.AddRange(tblDocument1.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
                     }
                     //----------
                     if (tblDocument.ID != Guid.Empty) {

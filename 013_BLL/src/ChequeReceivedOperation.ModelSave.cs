@@ -285,7 +285,7 @@ namespace BLL
                     var document = entity.tblChequeReceivedOperationArticles.First(q => q.tblDocument_Rel_ChequeReceivedOperations.Any())
                       .tblDocument_Rel_ChequeReceivedOperations.First().tblDocumentArticle.tblDocument;
                     // The voucher is copied so its article collection can be rebuilt. Only
-                    // articles with UsedInSubSystem == 0 are kept; the articles for this operation
+                    // articles with UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument are kept; the articles for this operation
                     // are deleted and expected to be recreated by Document.Update.
                     tblDocument = CommonClass.Clone(document);
                     tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();

@@ -203,7 +203,7 @@ namespace BLL
                     // the original rows while the copy is still needed.
                     tblDocument = Common.CommonClass.Clone(sourceDocument);
                     tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    tblDocument.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                    tblDocument.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                 }
                 #region Validate
                 // Unlike Insert, the date check here cannot be turned off.

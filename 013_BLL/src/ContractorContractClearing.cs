@@ -326,10 +326,10 @@ namespace BLL
                     var documentNow = currentContractClearing.tblDocument_Rel_ContractorContractClearings.First().tblDocumentArticle.tblDocument;
                     document = Common.CommonClass.Clone<LINQ.tblDocument>(documentNow);
                     document.tblDocumentArticles = new EntitySet<LINQ.tblDocumentArticle>();
-                    // The copy keeps only articles with UsedInSubSystem == 0, which are the ones
+                    // The copy keeps only articles with UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument, which are the ones
                     // entered by hand. This settlement's own articles are left out of the copy and
                     // made again by Document.Update.
-                    document.tblDocumentArticles.AddRange(documentNow.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone<LINQ.tblDocumentArticle>(w)));
+                    document.tblDocumentArticles.AddRange(documentNow.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone<LINQ.tblDocumentArticle>(w)));
                 }
 
 

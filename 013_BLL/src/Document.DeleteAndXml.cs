@@ -142,7 +142,7 @@ namespace BLL
             {
                 // Only free rows (UsedInSubSystem 0) go into the package; subsystem rows in the
                 // list are left out entirely.
-                if (item.UsedInSubSystem == 0)
+                if (item.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument)
                 {
                     ins.Element("DocumentArticleSet").Add(
                         CreateDocumentArticleXml(

@@ -150,7 +150,7 @@ namespace BLL
                 // supplied or any stored article is marked as used by a subsystem. Together with
                 // the window check above, the same change can yield more than one error.
                 if (tblDocument.DocumentDate != DocumentDate)
-                    if (lstSubSystem.Any() || tblDocument.tblDocumentArticles.Any(q => q.UsedInSubSystem != 0))
+                    if (lstSubSystem.Any() || tblDocument.tblDocumentArticles.Any(q => q.UsedInSubSystem != (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument))
                         result.Add(new ErrorCode(EnumErrorCode.CannotChangeDocumentDateBecauseThisDocumentHaveSubSystem));
 
                 // Article validation depends on the target status, so the requested

@@ -349,7 +349,7 @@ namespace BLL
                     // header values and manual articles stay available for Document.Update.
                     document = Common.CommonClass.Clone(document_);
                     document.tblDocumentArticles = new System.Data.Linq.EntitySet<LINQ.tblDocumentArticle>();
-                    document.tblDocumentArticles.AddRange(document_.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                    document.tblDocumentArticles.AddRange(document_.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                 }
                 // With no linked document, document keeps an empty ID and no accounting document
                 // is created or updated.

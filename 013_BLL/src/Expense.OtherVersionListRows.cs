@@ -18,7 +18,7 @@ namespace BLL
         /// </summary>
         public static List<tblDocumentArticle> GetConvertedToExpenseDocumentArticles(List<tblDocumentArticle> items)
         {
-            return items.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()).ToList();
+            return items.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()).ToList();
         }
         public static List<tblExpenseArticle> GetExpenseArticles(List<tblDocumentArticle> items)
         {

@@ -114,7 +114,7 @@ namespace BLL
                     // back to Document.Update.
                     tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
                     tblDocument.tblDocumentArticles.AddRange(
-                        sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                        sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                 }
                 if (tblDocument.ID != Guid.Empty)
                 {

@@ -291,12 +291,12 @@ namespace BLL
                     // this line is assumed to point into that same document.
                     var tblDocumentArticles = tblExpenseArticle.tblDocument_Rel_Expenses.First().tblDocumentArticle.tblDocument;
                     // A copy is taken before the linked articles are deleted, so the header and
-                    // the articles not produced by a subsystem (UsedInSubSystem == 0) survive for
+                    // the articles not produced by a subsystem (UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument) survive for
                     // rebuilding.
                     tblDocument = tblDocumentArticles.Clone();
 
                     tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    tblDocument.tblDocumentArticles.AddRange(tblDocumentArticles.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w=>w.Clone()).ToList());
+                    tblDocument.tblDocumentArticles.AddRange(tblDocumentArticles.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w=>w.Clone()).ToList());
                 }
 
                 if (tblDocument.ID != Guid.Empty)

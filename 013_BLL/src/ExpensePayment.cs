@@ -197,33 +197,33 @@ namespace BLL
             {
                 tblDocument documentOfRel=expense.tblExpenseArticles.First(q => q.tblDocument_Rel_Expenses.Any()).tblDocument_Rel_Expenses.First().tblDocumentArticle.tblDocument;
                 // The voucher is copied before anything is deleted because its linked articles are
-                // removed further down. Only articles with UsedInSubSystem == 0 are carried over,
+                // removed further down. Only articles with UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument are carried over,
                 // so the articles this subsystem generated are left out and are rebuilt by
                 // Document.Update.
                 documentForUpdateRel=documentOfRel.Clone();
                 documentForUpdateRel.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                documentForUpdateRel.tblDocumentArticles.AddRange(documentOfRel.tblDocumentArticles.Where(q=>q.UsedInSubSystem==0).Select(w=>w.Clone()));
+                documentForUpdateRel.tblDocumentArticles.AddRange(documentOfRel.tblDocumentArticles.Where(q=>q.UsedInSubSystem==(byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w=>w.Clone()));
             }
             if (expense.tblExpenseArticles.Any(q=>q.BankPaymentArticleID.HasValue&&q.tblBankPaymentsArticle.tblDocument_Rel_BankPayments.Any()))
             {
                 tblDocument documentOfRel=expense.tblExpenseArticles.First(q=>q.BankPaymentArticleID.HasValue&&q.tblBankPaymentsArticle.tblDocument_Rel_BankPayments.Any()).tblBankPaymentsArticle.tblDocument_Rel_BankPayments.First().tblDocumentArticle.tblDocument;
                 documentForUpdateRel=documentOfRel.Clone();
                 documentForUpdateRel.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                documentForUpdateRel.tblDocumentArticles.AddRange(documentOfRel.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()));
+                documentForUpdateRel.tblDocumentArticles.AddRange(documentOfRel.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
             }
             if (expense.tblExpenseArticles.Any(q=>q.CashPaymentsArticleID.HasValue&&q.tblCashPaymentsArticle.tblDocument_Rel_CashPayments.Any()))
             {
                 tblDocument documentOfRel = expense.tblExpenseArticles.First(q => q.CashPaymentsArticleID.HasValue&&q.tblCashPaymentsArticle.tblDocument_Rel_CashPayments.Any()).tblCashPaymentsArticle.tblDocument_Rel_CashPayments.First().tblDocumentArticle.tblDocument;
                 documentForUpdateRel=documentOfRel.Clone();
                 documentForUpdateRel.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                documentForUpdateRel.tblDocumentArticles.AddRange(documentOfRel.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()));
+                documentForUpdateRel.tblDocumentArticles.AddRange(documentOfRel.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
             }
             if (expense.tblExpenseArticles.Any(q=>q.ChequePaymentsOperationArticleID.HasValue&&q.tblChequePaymentsOperationArticle.tblDocument_Rel_ChequePaymentsOperations.Any()))
             {
                 tblDocument documentOfRel = expense.tblExpenseArticles.First(q => q.ChequePaymentsOperationArticleID.HasValue && q.tblChequePaymentsOperationArticle.tblDocument_Rel_ChequePaymentsOperations.Any()).tblChequePaymentsOperationArticle.tblDocument_Rel_ChequePaymentsOperations.First().tblDocumentArticle.tblDocument;
                 documentForUpdateRel=documentOfRel.Clone();
                 documentForUpdateRel.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                documentForUpdateRel.tblDocumentArticles.AddRange(documentOfRel.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()));
+                documentForUpdateRel.tblDocumentArticles.AddRange(documentOfRel.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
             }
 
             if (expense.tblExpenseArticles.Any(p => p.CashPaymentsArticleID.HasValue)) cPayments.AddRange(expense.tblExpenseArticles.Where(p => p.CashPaymentsArticleID.HasValue).Select(p => p.tblCashPaymentsArticle.tblCashPayment));
@@ -470,7 +470,7 @@ namespace BLL
             // copied a linked voucher, so this step runs only for an expense that was already
             // exported. The voucher articles that came from this expense and its payments are
             // deleted here, and UpdateDocument rebuilds the voucher from the copied articles with
-            // UsedInSubSystem == 0.
+            // UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument.
             if (documentForUpdateRel.ID != Guid.Empty)
             {
                 List<tblDocumentArticle> documentArticleForAdd = new List<tblDocumentArticle>();

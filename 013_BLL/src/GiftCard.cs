@@ -439,7 +439,7 @@ namespace BLL
             tblDocument tblDocument = new tblDocument();
 
             // The linked document is captured before the header fields below are overwritten, so
-            // the rebuild works from its pre-edit state. Only articles with UsedInSubSystem == 0
+            // the rebuild works from its pre-edit state. Only articles with UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument
             // are kept; rows the gift card subsystem generated are left out and recreated by
             // Document.Update.
             if (item != null && item.tblDocument_Rel_GiftCardHeaders.Any())
@@ -447,7 +447,7 @@ namespace BLL
                 var document = item.tblDocument_Rel_GiftCardHeaders.FirstOrDefault().tblDocumentArticle.tblDocument;
                 tblDocument = Common.CommonClass.Clone(document);
                 tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                tblDocument.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0)
+                tblDocument.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument)
                     .Select(w => w.Clone()));
             }
 

@@ -133,7 +133,7 @@ public static class GiftCardAllocation
                 document = currentDoc.Clone();
                 document.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
                 document.tblDocumentArticles.AddRange(currentDoc.tblDocumentArticles
-                    .Where(q=>q.UsedInSubSystem==0)
+                    .Where(q=>q.UsedInSubSystem==(byte)BLLCommon.EnumList.SubSystemType.EmptyDocument)
                     .Select(w => w.Clone()));
 
             }

@@ -146,7 +146,7 @@ namespace BLL
                 var doc = entity.tblGiftCardOperationArticles.First(q => q.tblDocument_Rel_GiftCardOperations.Any()).tblDocument_Rel_GiftCardOperations.First().tblDocumentArticle.tblDocument;
                 var clone = Common.CommonClass.Clone(doc);
                 clone.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                clone.tblDocumentArticles.AddRange(doc.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                clone.tblDocumentArticles.AddRange(doc.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                 bank.tblDocumentArticles.DeleteAllOnSubmit(entity.tblGiftCardOperationArticles.SelectMany(q => q.tblDocument_Rel_GiftCardOperations).Select(q => q.tblDocumentArticle).ToList());
                 bank.SubmitChanges();
                 int? rowIndex = clone.RowIndex;

@@ -134,7 +134,7 @@ namespace BLL
                     var oldtblDocument = item.tblSaleFactorReturnFromSaleArticles.First(q => q.tblDocument_Rel_SaleFactorReturnFromSales.Any()).tblDocument_Rel_SaleFactorReturnFromSales.First().tblDocumentArticle.tblDocument;
                     oldDoc = oldtblDocument.Clone();
                     oldDoc.tblDocumentArticles = new EntitySet<LINQ.tblDocumentArticle>();
-                    oldDoc.tblDocumentArticles.AddRange(oldtblDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()));
+                    oldDoc.tblDocumentArticles.AddRange(oldtblDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
                 }
 
                 // The placeholder document has Guid.Empty as its ID when no line is linked to a

@@ -593,7 +593,7 @@ namespace BLL
                 oldDoc = Common.CommonClass.Clone(document);
                 oldDoc.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
                 oldDoc.tblDocumentArticles.AddRange(document.tblDocumentArticles
-                    .Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                    .Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                 bank.tblDocumentArticles.DeleteAllOnSubmit(linked.Select(q => q.tblDocumentArticle).ToList());
                 bank.SubmitChanges();
             }

@@ -158,7 +158,7 @@ namespace BLL
                     // Only the source document's articles with UsedInSubSystem equal to 0 are
                     // carried into the clone. The subsystem-generated articles are deleted below
                     // and rebuilt by Document.Update from the ORM objects.
-                    document.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                    document.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                     // A Guid.Empty ID means the clone has no real document to update, so no
                     // document articles are deleted and no update is made.
                     if (document.ID != Guid.Empty)

@@ -240,7 +240,7 @@ namespace BLL
                     // Only voucher articles with UsedInSubSystem equal to 0 are carried into the
                     // copy. The articles tied to this slip are left out here so Document.Update
                     // can rebuild them.
-                    newDocument.tblDocumentArticles.AddRange(oldDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                    newDocument.tblDocumentArticles.AddRange(oldDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
 
                     // An empty ID means there is no usable voucher. Then both the article deletion
                     // here and the rebuild below are skipped.

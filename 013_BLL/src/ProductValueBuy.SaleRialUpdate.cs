@@ -241,7 +241,7 @@ namespace BLL
                     // Only voucher rows with UsedInSubSystem equal to 0 are carried over as
                     // clones; the rows produced by this subsystem are deleted below and rebuilt by
                     // Document.Update from the receipt.
-                    doc.tblDocumentArticles.AddRange(sourceDoc.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()));
+                    doc.tblDocumentArticles.AddRange(sourceDoc.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
 
                     // An empty ID means no stored voucher was found, and in that case nothing is
                     // deleted or rebuilt.

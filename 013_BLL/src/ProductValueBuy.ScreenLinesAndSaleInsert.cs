@@ -151,7 +151,7 @@ public partial class ProductValueBuy
                     // from this receipt, are kept to be sent back with the update.
                     tblDocument = documentTemp.Clone();
                     tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    tblDocument.tblDocumentArticles.AddRange(documentTemp.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()));
+                    tblDocument.tblDocumentArticles.AddRange(documentTemp.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
 
                     // An empty ID means no usable voucher was copied; then nothing is deleted and
                     // the voucher update below is skipped as well.

@@ -205,7 +205,7 @@ namespace BLL
                         .First(q => q.tblDocument_Rel_ProductValueSales.Any()).tblDocument_Rel_ProductValueSales.First().tblDocumentArticle.tblDocument;
                     tblDocument = relatedDocument.Clone();
                     tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    tblDocument.tblDocumentArticles.AddRange(relatedDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()));
+                    tblDocument.tblDocumentArticles.AddRange(relatedDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
                     if (tblDocument.ID != Guid.Empty)
                     {
                         var documentArticle = new List<tblDocumentArticle>();

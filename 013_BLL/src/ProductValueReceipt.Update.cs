@@ -84,11 +84,11 @@ namespace BLL
                     var sourceDocument = frmData.tblProductValueReceiptArticles.Where(q => q.tblDocument_Rel_ProductValueReceipts.Any()).First().tblDocument_Rel_ProductValueReceipts.First().tblDocumentArticle.tblDocument;
                     tblDocument = sourceDocument.Clone();
                     tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    // Only articles with UsedInSubSystem == 0 are carried into the copy. These are
+                    // Only articles with UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument are carried into the copy. These are
                     // the articles entered outside this receipt. Articles that came from the
                     // receipt lines are dropped here and regenerated when the document is updated
                     // below.
-                    tblDocument.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()));
+                    tblDocument.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
                 }
                 #endregion
 

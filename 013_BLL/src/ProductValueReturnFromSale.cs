@@ -212,7 +212,7 @@ namespace BLL
                     // regenerated from the new lines when the document is updated.
                     Document_old = Common.CommonClass.Clone(document);
                     Document_old.tblDocumentArticles = new EntitySet<LINQ.tblDocumentArticle>();
-                    Document_old.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                    Document_old.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                 }
                 #endregion
             }

@@ -105,7 +105,7 @@ namespace BLL
 
                     // The document for this factor is reached through the first article that has a
                     // document link. A clone is taken that keeps only the document articles with
-                    // UsedInSubSystem == 0. Those rows are re-posted later through
+                    // UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument. Those rows are re-posted later through
                     // Document.Update, after the subsystem-generated articles have been deleted.
                     if (tblSaleFactor.tblSaleFactorArticles.Where(q => (q.tblDocument_Rel_SaleFactors.Any()))
                         .Any())
@@ -116,7 +116,7 @@ namespace BLL
                         tblDocument = documentNotUsage.Clone();
                         tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
                         tblDocument.tblDocumentArticles.AddRange(documentNotUsage.tblDocumentArticles
-                            .Where(q => (q.UsedInSubSystem == 0)).Select(w => w.Clone()));
+                            .Where(q => (q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument)).Select(w => w.Clone()));
                     }
 
                     // The uniqueness check uses the trimmed number and skips this factor's own ID,

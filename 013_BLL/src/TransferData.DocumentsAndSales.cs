@@ -66,7 +66,7 @@ namespace BLL {
                     item.Bes = reverseDocument ? bed : item.Bes;
                     // The copy is marked as not used by any sub-system, whatever the source
                     // article was linked to.
-                    item.UsedInSubSystem = 0;
+                    item.UsedInSubSystem = (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument;
                     item.tblCoding = coding;
                     item.CodingID = coding.ID;
                 }
@@ -156,7 +156,7 @@ namespace BLL {
                     item.ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                     item.Bed = reverseDocument ? item.Bes : item.Bed;
                     item.Bes = reverseDocument ? bed : item.Bes;
-                    item.UsedInSubSystem = 0;
+                    item.UsedInSubSystem = (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument;
                     item.tblCoding = coding;
                     item.CodingID = coding.ID;
                 }

@@ -199,11 +199,11 @@ namespace BLL
                     var lastDocument = productValueReceipt.tblProductValueReceiptArticles.First(q => q.tblDocument_Rel_ProductValueReceipts.Any())
                                                           .tblDocument_Rel_ProductValueReceipts.First().tblDocumentArticle.tblDocument;
                     // The voucher is cloned before its linked articles are deleted. Only articles
-                    // not produced by a subsystem (UsedInSubSystem == 0) are carried into the
+                    // not produced by a subsystem (UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument) are carried into the
                     // copy; the rest are rebuilt from the updated invoice by Document.Update.
                     document = Common.CommonClass.Clone(lastDocument);
                     document.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    document.tblDocumentArticles.AddRange(lastDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                    document.tblDocumentArticles.AddRange(lastDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                     // An empty ID means no stored voucher was found behind the link, so nothing is
                     // deleted or rebuilt.
                     if (document.ID != Guid.Empty)

@@ -131,10 +131,10 @@ namespace BLL
                     var originalDocument = valueReceipt.tblValueReceiptArticles.First(q => q.tblDocument_Rel_ValueReceipts.Any()).tblDocument_Rel_ValueReceipts.First().tblDocumentArticle.tblDocument;
                     document = originalDocument.Clone();
                     document.tblDocumentArticles = new System.Data.Linq.EntitySet<tblDocumentArticle>();
-                    // Only manually entered voucher lines (UsedInSubSystem == 0) are kept. The
+                    // Only manually entered voucher lines (UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument) are kept. The
                     // lines produced from the receipt are rebuilt by Document.Update from
                     // allItems.
-                    document.tblDocumentArticles.AddRange(originalDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()));
+                    document.tblDocumentArticles.AddRange(originalDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
                     if (document.ID != Guid.Empty)
                     {
                         // Every voucher article linked to any receipt row is deleted. The cloned

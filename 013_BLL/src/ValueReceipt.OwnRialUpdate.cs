@@ -198,11 +198,11 @@ namespace BLL
 
                     tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
 
-                    // Only document articles with UsedInSubSystem == 0 are carried over; the rows
+                    // Only document articles with UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument are carried over; the rows
                     // this receipt generated are dropped here and rebuilt by Document.Update from
                     // the receipt passed in the list.
                     tblDocument.tblDocumentArticles.AddRange(sourceTblDocument.tblDocumentArticles
-                        .Where(q => q.UsedInSubSystem == 0).Select(w => CommonClass.Clone(w)));
+                        .Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => CommonClass.Clone(w)));
 
                     // The clone keeps the source ID, so a non-empty ID here means a real stored
                     // document; its linked rows are deleted in the same submit as the receipt

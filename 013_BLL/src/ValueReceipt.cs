@@ -175,10 +175,10 @@ namespace BLL
                     var documentOfValueReceipt = tblValueReceiptArticleWithDocumens.tblDocumentArticle.tblDocument;
                     // A detached copy is taken before the linked document articles are deleted and
                     // changes are submitted, so the header values and manually entered rows
-                    // (UsedInSubSystem == 0) stay available for the rebuild.
+                    // (UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument) stay available for the rebuild.
                     tblDocument = Common.CommonClass.Clone(documentOfValueReceipt);
                     tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    tblDocument.tblDocumentArticles.AddRange(documentOfValueReceipt.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                    tblDocument.tblDocumentArticles.AddRange(documentOfValueReceipt.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => Common.CommonClass.Clone(w)));
                     if (tblDocument.ID != Guid.Empty)
                     {
                         List<tblDocumentArticle> tblDocumentArticles = new List<tblDocumentArticle>();

@@ -209,7 +209,7 @@ namespace AccountingSystemUI
         {
             GridDocumentItem doc = gridDocument1.CurrentRowItem;
             if (doc == null) return;
-            if (doc.DocumentArticle.UsedInSubSystem == 0)
+            if (doc.DocumentArticle.UsedInSubSystem == (byte)BLL.BLLCommon.EnumList.SubSystemType.EmptyDocument)
             {
                 Messages.Show.Warning(MessageWords.TheArticleRelatedToTheFinancialSubsystem, "", null);
                 return;

@@ -275,7 +275,7 @@ namespace AccountingSystemUI
             if (ListHeader == null)
             {
                 foreach (var item in gridItems)
-                    item.tb.UsedInSubSystem = 0;
+                    item.tb.UsedInSubSystem = (byte)BLL.BLLCommon.EnumList.SubSystemType.EmptyDocument;
             }
             return gridItems.Select(T => T.tb).ToList();
         }

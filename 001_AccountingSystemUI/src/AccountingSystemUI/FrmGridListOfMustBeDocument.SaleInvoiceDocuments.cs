@@ -113,10 +113,10 @@ namespace AccountingSystemUI
                             RowIndex = selectDocument1.SelectedDocument.RowIndex;
                             FixRowIndex = selectDocument1.SelectedDocument.FixRowIndex;
 
-                            // Only articles of the selected voucher with UsedInSubSystem == 0 are
+                            // Only articles of the selected voucher with UsedInSubSystem == (byte)BLL.BLLCommon.EnumList.SubSystemType.EmptyDocument are
                             // kept. They are kept in their current row order and come before the
                             // new rows.
-                            var lstAll_Bold = selectDocument1.SelectedDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).OrderBy(q => q.RowIndex).ToList();
+                            var lstAll_Bold = selectDocument1.SelectedDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLL.BLLCommon.EnumList.SubSystemType.EmptyDocument).OrderBy(q => q.RowIndex).ToList();
                             lstAll_Bold.AddRange(lstAll);
                             // From here on lstAll and lstAll_Bold refer to the same list, so the
                             // loop below renumbers the list that is saved.

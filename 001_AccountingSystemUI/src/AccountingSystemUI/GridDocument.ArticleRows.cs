@@ -147,7 +147,7 @@ namespace AccountingSystemUI
             var item = CurrentRowItem;
             if (item == null || ReadOnly)
                 return false;
-            if (item.UsedInSubSystem != 0)
+            if (item.UsedInSubSystem != (byte)BLL.BLLCommon.EnumList.SubSystemType.EmptyDocument)
                 return false;
             RemoveRows(q => q == item);
             RefetchData();
@@ -325,7 +325,7 @@ namespace AccountingSystemUI
         private void gridView1_DoubleClick(object sender, EventArgs e)
         {
             var item = CurrentRowItem;
-            if (ReadOnly || item?.DocumentArticle == null || item.UsedInSubSystem == 0)
+            if (ReadOnly || item?.DocumentArticle == null || item.UsedInSubSystem == (byte)BLL.BLLCommon.EnumList.SubSystemType.EmptyDocument)
                 return;
             EditSubSystemDocumentArticle?.Invoke(this,
                 new SubSystemDocumentArticleEventArgs((BLL.BLLCommon.EnumList.SubSystemType)item.UsedInSubSystem, item.DocumentArticle));

@@ -29,11 +29,11 @@ namespace BLL.Payroll
                 .tblDocument_Rel_PayrollSettlements.First().tblDocumentArticle.tblDocument;
                 document = d.Clone();
                 // The clone gets a fresh article set holding copies of only the lines with
-                // UsedInSubSystem == 0, so lines produced by the subsystem are left out and
+                // UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument, so lines produced by the subsystem are left out and
                 // rebuilt from the settlements.
                 document.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
                 document.tblDocumentArticles.AddRange(
-                    d.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0).Select(w => w.Clone()));
+                    d.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
             }
             return document;
         }
