@@ -713,7 +713,7 @@ namespace AccountingSystemUI
                     {
                         // When automatic documents are enabled, the saved record is read back by
                         // id and sent on, using the record's stored date.
-                        if (UserSettings.AutomaticDocumentForTresury.AutoMaticDocumentStatus != 0)
+                        if (UserSettings.AutomaticDocumentForTresury.AutoMaticDocumentStatus != BLL.BLLCommon.EnumList.AutomaticDocumentStatus.Disable)
                         {
                             var dt1 = RECEIVE.SingleOrDefault(p => p.ID == BankRecID);
                             List<Object> q = new List<Object> { dt1 };
@@ -737,7 +737,7 @@ namespace AccountingSystemUI
                         0, //vorod daste ba code 
                         txtDescription.Text, articles), Messages.OperationType.Insert, this, fixNumberHandler1) == Messages.MessagesType.NoMessages)
                     {
-                        if (UserSettings.AutomaticDocumentForTresury.AutoMaticDocumentStatus != 0)
+                        if (UserSettings.AutomaticDocumentForTresury.AutoMaticDocumentStatus != BLL.BLLCommon.EnumList.AutomaticDocumentStatus.Disable)
                         {
                             var dt1 = PAY.SingleOrDefault(p => p.ID == BankPayId);
                             List<Object> q = new List<object> { dt1 };

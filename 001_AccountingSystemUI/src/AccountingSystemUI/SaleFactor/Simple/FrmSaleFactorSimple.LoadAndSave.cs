@@ -269,7 +269,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
                 return false;
             if (IsFactorAttachmentEnabled)
                 FactorAttachment.InsertSaleFactor(_listAttachments, CurrentFactor.ID);
-            if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != 0)
+            if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != BLL.BLLCommon.EnumList.AutomaticDocumentStatus.Disable)
             {
                 var factor = BLL.SaleFactor.SingleOrDefault(q => q.ID == CurrentFactor.ID, SaleFactorType.Factor);
                 if (factor != null)
