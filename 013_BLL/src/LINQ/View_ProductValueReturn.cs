@@ -174,12 +174,10 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._ProductSupplierID;
-                Guid? nullable2 = value;
                 // Null to null is no change. Null to any Guid, even Guid.Empty, is a change
                 // because HasValue differs. Two values are compared directly. Every Guid? setter
                 // here follows this rule.
-                if ((nullable.HasValue != nullable2.HasValue) || ((nullable.HasValue && nullable2.HasValue) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._ProductSupplierID != value)
                 {
                     this._ProductSupplierID = value;
                 }
@@ -195,12 +193,10 @@ namespace BLL.LINQ
             }
             set
             {
-                long? nullable = this._ProductSupplierCode;
-                long? nullable2 = value;
                 // The value counts as unchanged only when both GetValueOrDefault() and HasValue
                 // match. Null and 0 both default to 0 but differ in HasValue, so setting 0 over
                 // null still stores it.
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._ProductSupplierCode != value)
                 {
                     this._ProductSupplierCode = value;
                 }
@@ -328,9 +324,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._ProductSupplierCodingID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || ((nullable.HasValue && nullable2.HasValue) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._ProductSupplierCodingID != value)
                 {
                     this._ProductSupplierCodingID = value;
                 }
@@ -398,9 +392,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._WareHouseID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || ((nullable.HasValue && nullable2.HasValue) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._WareHouseID != value)
                 {
                     this._WareHouseID = value;
                 }
@@ -432,9 +424,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._EvidenceCaptionID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || ((nullable.HasValue && nullable2.HasValue) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._EvidenceCaptionID != value)
                 {
                     this._EvidenceCaptionID = value;
                 }
@@ -471,11 +461,9 @@ namespace BLL.LINQ
             }
             set
             {
-                decimal? nullable = this._SumIncParam;
-                decimal? nullable2 = value;
                 // Same nullable rule as the long? setter: null versus 0m counts as a change and is
                 // stored.
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._SumIncParam != value)
                 {
                     this._SumIncParam = value;
                 }
@@ -491,9 +479,7 @@ namespace BLL.LINQ
             }
             set
             {
-                decimal? nullable = this._SumDecParam;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._SumDecParam != value)
                 {
                     this._SumDecParam = value;
                 }
@@ -582,9 +568,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._WareHouseDocumentCaptionID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || ((nullable.HasValue && nullable2.HasValue) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._WareHouseDocumentCaptionID != value)
                 {
                     this._WareHouseDocumentCaptionID = value;
                 }
@@ -656,9 +640,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._CodingForIgnorePriceID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || ((nullable.HasValue && nullable2.HasValue) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._CodingForIgnorePriceID != value)
                 {
                     this._CodingForIgnorePriceID = value;
                 }
@@ -679,9 +661,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._CashReceivedID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || ((nullable.HasValue && nullable2.HasValue) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._CashReceivedID != value)
                 {
                     this._CashReceivedID = value;
                 }
@@ -697,9 +677,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._BankReceivedID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || ((nullable.HasValue && nullable2.HasValue) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._BankReceivedID != value)
                 {
                     this._BankReceivedID = value;
                 }
@@ -715,9 +693,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._ChequeReceivedID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || ((nullable.HasValue && nullable2.HasValue) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._ChequeReceivedID != value)
                 {
                     this._ChequeReceivedID = value;
                 }
@@ -733,9 +709,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._ChequePaymentOperationID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || ((nullable.HasValue && nullable2.HasValue) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._ChequePaymentOperationID != value)
                 {
                     this._ChequePaymentOperationID = value;
                 }

@@ -66,9 +66,7 @@ namespace BLL.LINQ
             }
             set
             {
-                decimal? nullable = this._ParamVal;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._ParamVal != value)
                 {
                     this._ParamVal = value;
                 }

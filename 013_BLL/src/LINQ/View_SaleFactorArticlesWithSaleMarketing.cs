@@ -116,9 +116,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._SaleMarketingID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || ((nullable.HasValue && nullable2.HasValue) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._SaleMarketingID != value)
                 {
                     this._SaleMarketingID = value;
                 }
@@ -134,9 +132,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._WareHouseID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || ((nullable.HasValue && nullable2.HasValue) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._WareHouseID != value)
                 {
                     this._WareHouseID = value;
                 }
@@ -225,9 +221,7 @@ namespace BLL.LINQ
             }
             set
             {
-                decimal? nullable = this._Amount2;
-                decimal? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._Amount2 != value)
                 {
                     this._Amount2 = value;
                 }

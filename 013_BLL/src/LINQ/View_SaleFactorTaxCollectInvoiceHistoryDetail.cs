@@ -125,12 +125,10 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._ID;
-                Guid? nullable2 = value;
                 // A write happens when exactly one side is null, or both have values that differ.
                 // Setting null over null, or the same Guid over itself, leaves the field
                 // untouched.
-                if ((nullable.HasValue != nullable2.HasValue) || (nullable.HasValue && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._ID != value)
                 {
                     this._ID = value;
                 }
@@ -147,12 +145,10 @@ namespace BLL.LINQ
             }
             set
             {
-                int? nullable = this._FactorDateOrginal;
-                int? nullable2 = value;
                 // Two int? values count as equal only when GetValueOrDefault and HasValue both
                 // match. For example, a stored null and an incoming 0 both give 0 from
                 // GetValueOrDefault, but HasValue differs, so 0 is written.
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._FactorDateOrginal != value)
                 {
                     this._FactorDateOrginal = value;
                 }
@@ -188,9 +184,7 @@ namespace BLL.LINQ
             }
             set
             {
-                long? nullable = this._FactorTimeOrginal;
-                long? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._FactorTimeOrginal != value)
                 {
                     this._FactorTimeOrginal = value;
                 }
@@ -224,9 +218,7 @@ namespace BLL.LINQ
             }
             set
             {
-                int? nullable = this._FactorIndex;
-                int? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._FactorIndex != value)
                 {
                     this._FactorIndex = value;
                 }
@@ -260,9 +252,7 @@ namespace BLL.LINQ
             }
             set
             {
-                long? nullable = this._CostAmount;
-                long? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._CostAmount != value)
                 {
                     this._CostAmount = value;
                 }
@@ -283,9 +273,7 @@ namespace BLL.LINQ
             }
             set
             {
-                long? nullable = this._CostAmountWithUsingParameters;
-                long? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._CostAmountWithUsingParameters != value)
                 {
                     this._CostAmountWithUsingParameters = value;
                 }
@@ -357,9 +345,7 @@ namespace BLL.LINQ
             }
             set
             {
-                bool? nullable = this._IsTemporary;
-                bool? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._IsTemporary != value)
                 {
                     this._IsTemporary = value;
                 }
@@ -376,9 +362,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._ProductBuyerID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || (nullable.HasValue && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._ProductBuyerID != value)
                 {
                     this._ProductBuyerID = value;
                 }
@@ -446,9 +430,7 @@ namespace BLL.LINQ
             }
             set
             {
-                int? nullable = this._InvoiceSubject;
-                int? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._InvoiceSubject != value)
                 {
                     this._InvoiceSubject = value;
                 }
@@ -465,9 +447,7 @@ namespace BLL.LINQ
             }
             set
             {
-                int? nullable = this._InvoiceType;
-                int? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._InvoiceType != value)
                 {
                     this._InvoiceType = value;
                 }
@@ -484,9 +464,7 @@ namespace BLL.LINQ
             }
             set
             {
-                int? nullable = this._InvoicePattern;
-                int? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._InvoicePattern != value)
                 {
                     this._InvoicePattern = value;
                 }
@@ -503,9 +481,7 @@ namespace BLL.LINQ
             }
             set
             {
-                int? nullable = this._InvoiceSentState;
-                int? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._InvoiceSentState != value)
                 {
                     this._InvoiceSentState = value;
                 }
@@ -522,9 +498,7 @@ namespace BLL.LINQ
             }
             set
             {
-                long? nullable = this._InvoiceSentDateTimeOriginal;
-                long? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._InvoiceSentDateTimeOriginal != value)
                 {
                     this._InvoiceSentDateTimeOriginal = value;
                 }
@@ -541,9 +515,7 @@ namespace BLL.LINQ
             }
             set
             {
-                long? nullable = this._InvoiceSentDateOriginal;
-                long? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._InvoiceSentDateOriginal != value)
                 {
                     this._InvoiceSentDateOriginal = value;
                 }
@@ -706,9 +678,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._GuaranteeCompanyID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || (nullable.HasValue && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._GuaranteeCompanyID != value)
                 {
                     this._GuaranteeCompanyID = value;
                 }
@@ -725,9 +695,7 @@ namespace BLL.LINQ
             }
             set
             {
-                Guid? nullable = this._TaxCollectDetailForGuaranteeCompanyID;
-                Guid? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || (nullable.HasValue && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._TaxCollectDetailForGuaranteeCompanyID != value)
                 {
                     this._TaxCollectDetailForGuaranteeCompanyID = value;
                 }
