@@ -473,7 +473,7 @@ namespace BLL
                         , 1, 1
                         , false, true, true
                         , false, true, true
-                        , 2, 3M, "", true, true, false, true, true, (RoundingMethod)2, new List<tblSaleParametersConditionArticle>(), bank, 2, new PersianDateTime(PersianDateTime.Now.Year, 1, 1).ToShortDateInt(), new PersianDateTime(PersianDateTime.Now.Year, 12, 29).ToShortDateInt(), false, true);
+                        , 2, 3M, "", true, true, false, true, true, RoundingMethod.Auto, new List<tblSaleParametersConditionArticle>(), bank, 2, new PersianDateTime(PersianDateTime.Now.Year, 1, 1).ToShortDateInt(), new PersianDateTime(PersianDateTime.Now.Year, 12, 29).ToShortDateInt(), false, true);
 
 
                 }
@@ -491,7 +491,7 @@ namespace BLL
                         , 1, 1
                         , false, true, true
                         , false, true, true
-                        , 2, 6M, "", true, true, false, true, true, (RoundingMethod)2, new List<tblSaleParametersConditionArticle>(), bank, 3, new PersianDateTime(PersianDateTime.Now.Year, 1, 1).ToShortDateInt(), new PersianDateTime(PersianDateTime.Now.Year, 12, 29).ToShortDateInt(), false, true);
+                        , 2, 6M, "", true, true, false, true, true, RoundingMethod.Auto, new List<tblSaleParametersConditionArticle>(), bank, 3, new PersianDateTime(PersianDateTime.Now.Year, 1, 1).ToShortDateInt(), new PersianDateTime(PersianDateTime.Now.Year, 12, 29).ToShortDateInt(), false, true);
 
 
                 }
@@ -509,7 +509,7 @@ namespace BLL
                         , 1, 1
                         , false, true, true
                         , false, true, true
-                        , 2, 0M, "", true, true, false, true, true, (RoundingMethod)2, new List<tblSaleParametersConditionArticle>(), bank, 1, new PersianDateTime(PersianDateTime.Now.Year, 1, 1).ToShortDateInt(), new PersianDateTime(PersianDateTime.Now.Year, 12, 29).ToShortDateInt(), false, true);
+                        , 2, 0M, "", true, true, false, true, true, RoundingMethod.Auto, new List<tblSaleParametersConditionArticle>(), bank, 1, new PersianDateTime(PersianDateTime.Now.Year, 1, 1).ToShortDateInt(), new PersianDateTime(PersianDateTime.Now.Year, 12, 29).ToShortDateInt(), false, true);
 
 
                 }

@@ -348,7 +348,7 @@ namespace AccountingSystemUI
             ((System.Windows.Forms.Control)txtStart).RightToLeft = System.Windows.Forms.RightToLeft.No;
             ((System.Windows.Forms.Control)txtStart).Size = new System.Drawing.Size(180, 30);
             ((System.Windows.Forms.Control)txtStart).TabIndex = 2;
-            txtStart.TextBoxAcceptStyle = (DefaultTextBoxAcceptStyle)1;
+            txtStart.TextBoxAcceptStyle = DefaultTextBoxAcceptStyle.OnlyNumber;
             ((System.Windows.Forms.Control)txtEnd).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             txtEnd.EmptyTextColor = System.Drawing.Color.FromArgb(255, 230, 230);
             ((System.Windows.Forms.Control)txtEnd).Enabled = false;
@@ -360,7 +360,7 @@ namespace AccountingSystemUI
             ((System.Windows.Forms.Control)txtEnd).RightToLeft = System.Windows.Forms.RightToLeft.No;
             ((System.Windows.Forms.Control)txtEnd).Size = new System.Drawing.Size(237, 30);
             ((System.Windows.Forms.Control)txtEnd).TabIndex = 4;
-            txtEnd.TextBoxAcceptStyle = (DefaultTextBoxAcceptStyle)1;
+            txtEnd.TextBoxAcceptStyle = DefaultTextBoxAcceptStyle.OnlyNumber;
             ((System.Windows.Forms.Control)chkToRecord).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             ((System.Windows.Forms.Control)chkToRecord).AutoSize = true;
             ((System.Windows.Forms.Control)chkToRecord).BackColor = System.Drawing.Color.Transparent;

@@ -531,7 +531,7 @@ namespace WarehouseUI
             this.txtDes.Size = new System.Drawing.Size(391, 32);
             this.txtDes.TabIndex = 41;
             this.txtDes.TabStop = false;
-            this.txtDes.TextBoxAcceptStyle = (DefaultTextBoxAcceptStyle)0;
+            this.txtDes.TextBoxAcceptStyle = DefaultTextBoxAcceptStyle.AcceptAll;
             // 
             // defaultLabel6
             // 
@@ -575,7 +575,7 @@ namespace WarehouseUI
             this.selectSupplier1.RightToLeft = RightToLeft.Yes;
             this.selectSupplier1.SelectedValue = null;
             this.selectSupplier1.SelectValues = null;
-            this.selectSupplier1.ShowFormPanelMode = (ShowFormPanelMode)0;
+            this.selectSupplier1.ShowFormPanelMode = ShowFormPanelMode.None;
             this.selectSupplier1.Size = new System.Drawing.Size(180, 31);
             this.selectSupplier1.SupplierCostCenter = null;
             this.selectSupplier1.TabIndex = 43;

@@ -379,7 +379,7 @@ namespace AccountingSystemUI.Person
 			this.selectCashCoding.Margin = new Padding(6, 7, 6, 7);
 			this.selectCashCoding.Name = "selectCashCoding";
 			this.selectCashCoding.RightToLeft = RightToLeft.Yes;
-			this.selectCashCoding.ShowCodingFixType = (BLL.EnumList.ShowCodingType)2;
+			this.selectCashCoding.ShowCodingFixType = BLL.EnumList.ShowCodingType.Cash;
 			this.selectCashCoding.ShowErrorOnLeave = false;
 			this.selectCashCoding.ShowUnique = false;
 			this.selectCashCoding.Size = new Size(763, 35);
