@@ -3,7 +3,7 @@ using AccountingSystemUI.ResourceLanguages;
 namespace WarehouseUI
 {
     /// <summary>
-    /// A common word by its name in the current language (the sale-return rows of ReturnFromSaleF.xml.cs join a
+    /// A common word by its name in the current language (the sale-return rows of ReturnFromSaleGridRows.cs join a
     /// buyer's names with CurrentLanguage("Space")): the CommonWords resources, in CommonWords' culture.
     /// </summary>
     internal static class LangCommon

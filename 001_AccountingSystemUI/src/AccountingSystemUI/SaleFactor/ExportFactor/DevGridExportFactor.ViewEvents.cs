@@ -10,7 +10,7 @@ using Resource.CommonClass;
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {
     /// <summary>
-    /// The grid's handlers that its layout (DevGridExportFactorNew) wires, in the shape of the other factor grids' ones.
+    /// The grid's handlers that its layout (DevGridExportFactor.Designer.cs) wires, in the shape of the other factor grids' ones.
     /// </summary>
     public partial class DevGridExportFactor
     {
