@@ -13,7 +13,7 @@ namespace BLL
         /// The sale reports FrmReportOfSaleFactorDetails shows (BLL.Reports.SaleReport), over spSelectSaleFactorDetails and
         /// spSelectSaleFactorReturnFromSaleDetails with their arguments in the procedures' order. The lists go in as XML the way
         /// their siblings build them (SaleParameters.CreateXML, ProductService.CreateXml, EvidenceCaption.CreateXml,
-        /// SaleFactorSubActions.CreateXmlForSaleFactorHeader); buyers and return factors by id in the same NewDataSet form.
+        /// SaleFactor.CreateXmlForSaleFactorHeader); buyers and return factors by id in the same NewDataSet form.
         /// The view mode (TtmsReportType) folds the lines into one row per factor, per buyer or per buyer and product, with the
         /// quantities and amounts summed; isLimit keeps the first limit rows.
         /// </summary>
