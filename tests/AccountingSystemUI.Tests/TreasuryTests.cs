@@ -367,6 +367,85 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>
+        /// A received cheque of the expense list (FrmChequeInformation), opened again for editing as the list's Edit opens it and
+        /// saved unchanged: its receipt keeps the date it was saved on, not the cheque's due date.
+        /// </summary>
+        [Fact]
+        public void AnEditedReceivedChequeOfAnExpenseKeepsItsReceiptDate()
+        {
+            using (FrmMain main = SignedIn())
+            {
+                using (var dialog = new Expense.FrmChequeInformation(null))
+                {
+                    dialog.Show();
+                    Field<SelectCoding>(dialog, "selectBed").SelectedCode = Coding.Select(p => p.ID == bankCoding).Single();
+                    Field<SelectCoding>(dialog, "selectBes").SelectedCode = Coding.Select(p => p.ID == customerCoding).Single();
+                    Field<CustomControls.SelectBank>(dialog, "selectBank").SelectedBank = DB.DataBase.tblBanks.Single();
+                    Field<Control>(dialog, "txtRowIndex").Text = "1";
+                    Field<Control>(dialog, "txtChequeNo").Text = "556688";
+                    Field<Control>(dialog, "txtPrice").Text = "3000000";
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtDocDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050602);
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050802);
+                    LoginTests.MessageOf(() => Click(dialog, "btnSave"));
+                }
+                var cheque = DB.DataBase.tblChequeReceivedArticles.Single(c => c.ChequeNumber == "556688");
+                Guid expense = DB.DataBase.tblExpenseArticles.Single(a => a.ChequeReceivedArticleID == cheque.ID).ExpenseID;
+                using (var dialog = new Expense.FrmChequeInformation(BLL.Expense.FirstOrDefault(p => p.ID == expense)))
+                {
+                    dialog.Show();
+                    LoginTests.MessageOf(() => Click(dialog, "btnSave"));
+                }
+                var edited = DB.DataBase.tblChequeReceivedArticles.Single(c => c.ID == cheque.ID);
+                Assert.Equal((14050602, 14050802), (edited.tblChequeReceived.ChequeReceivedDate, edited.ChequeDate));
+            }
+        }
+
+        /// <summary>
+        /// A paid cheque of the expense list (FrmChequePaymentInformation), a leaf of a cheque book of the bank, opened again for
+        /// editing as the list's Edit opens it and saved unchanged: its operation keeps the date it was saved on, not the
+        /// cheque's due date.
+        /// </summary>
+        [Fact]
+        public void AnEditedPaidChequeOfAnExpenseKeepsItsOperationDate()
+        {
+            Guid book = Guid.NewGuid(), leaf = Guid.NewGuid();
+            using (var connection = new SqlConnection(database.ConnectionString))
+            {
+                connection.Open();
+                // The book and its leaf, as the cheque book dialog (FrmInsertPaymentChequeInfo) saves them.
+                VoucherTests.Execute(connection, "INSERT INTO tblChequePayments (ID, CodingID, RandomID_WithDocument_WF, CreatedByUserID, ModifiedByUserID, " +
+                    "BankID, DefaultBankCodingID, OwnerName, AccountNumber, PaymentIndex, PaymentNumber, ChequePaymentDate, BranchName, ChequePaymentSerial, " +
+                    "ChequePaymentSerialNumber, CreditCeilings, DateReceivedCategoryOfCheque, ArticleStartIndex, ArticleEndIndex, Description, InsertedDateTime, " +
+                    "ModifiedDateTime) SELECT @a, @b, @a, @a, @a, ID, @c, '', '77', 1, '1', 14050101, '', '', 0, 100000000, 14050101, 201, 201, '', 0, 0 FROM tblBank",
+                    book, collectingCoding, bankCoding);
+                VoucherTests.Execute(connection, "INSERT INTO tblChequePaymentsArticle (ID, ChequePaymentsID, ChequeOperationID, ChequeNumber, Price, MaturityDate, " +
+                    "Description) VALUES (@a, @b, @c, 201, 0, 14050101, '')", leaf, book, BLLCommon.ChequeOperation.GuidAvailable);
+            }
+            using (FrmMain main = SignedIn())
+            {
+                using (var dialog = new Expense.FrmChequePaymentInformation())
+                {
+                    dialog.Show();
+                    Field<SelectChequePaymentV2>(dialog, "selectChequePaymentV21").SelectedValue = DB.DataBase.tblChequePaymentsArticles.Single(a => a.ID == leaf);
+                    Field<SelectCoding>(dialog, "selectBed").SelectedCode = Coding.Select(p => p.ID == customerCoding).Single();
+                    Field<Control>(dialog, "txtPrice").Text = "5000000";
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtDocDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050602);
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050902);
+                    Assert.Null(LoginTests.MessageOf(() => Click(dialog, "btnSave")));
+                }
+                var payment = DB.DataBase.tblChequePaymentsOperationArticles.Single(a => a.ChequePaymentArticleID == leaf);
+                Guid expense = DB.DataBase.tblExpenseArticles.Single(a => a.ChequePaymentsOperationArticleID == payment.ID).ExpenseID;
+                using (var dialog = new Expense.FrmChequePaymentInformation(BLL.Expense.FirstOrDefault(p => p.ID == expense)))
+                {
+                    dialog.Show();
+                    Assert.Null(LoginTests.MessageOf(() => Click(dialog, "btnSave")));
+                }
+                var edited = DB.DataBase.tblChequePaymentsOperationArticles.Single(a => a.ID == payment.ID);
+                Assert.Equal((14050602, 14050902), (edited.tblChequePaymentsOperation.ChequePaymentOperationDate, edited.MaturityDate));
+            }
+        }
+
+        /// <summary>
         /// A car reception: the reception screen, opened from its menu id, saves a new reception of a new customer's car (the
         /// customer made with it, as the automatic coding of customers sets up), lists it, and the reception list lists it
         /// without an invoice; it is edited and deleted.

@@ -176,6 +176,7 @@ namespace AccountingSystemUI.Expense
             txtBranchName.Text = chequeReceivedArticle.BranchName;
             selectBank.SelectedBank = chequeReceivedArticle.tblBank;
             pdtDate.Value = DateTimeUtil.GetPersianDateFromInt32(chequeReceivedArticle.ChequeDate);
+            pdtDocDate.Value = DateTimeUtil.GetPersianDateFromInt32(_chequeReceived.ChequeReceivedDate);
         }
 
         private void SetControlsText()
@@ -243,10 +244,10 @@ namespace AccountingSystemUI.Expense
 
             if (_tblExp != null)
             {
-                // The receipt date takes the cheque due date from pdtDate. pdtDocDate is used only
-                // on insert, where it is passed as the document date.
+                // The receipt date takes the document date from pdtDocDate, as on insert; the
+                // cheque due date comes from pdtDate.
                 _chequeReceived.SumBed = txtPrice.Text.To<long>();
-                _chequeReceived.ChequeReceivedDate = pdtDate.Value.ToShortDateInt();
+                _chequeReceived.ChequeReceivedDate = pdtDocDate.Value.ToShortDateInt();
                 _chequeReceived.Description = txtDescription.Text;
                 _chequeReceived.ModifiedByUserID = CommonMethods.LogedInUser.ID;
                 _chequeReceived.ModifiedDateTime = BLL.BLLCommon.GetCurrentServerPersianDateTime();

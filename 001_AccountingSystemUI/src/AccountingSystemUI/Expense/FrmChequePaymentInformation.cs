@@ -137,9 +137,9 @@ namespace AccountingSystemUI.Expense
 
             if (_tblExp != null)
             {
-                // In edit mode the operation date is taken from the due-date picker, and
-                // pdtDocDate is not read.
-                _chequePaymentOperation.ChequePaymentOperationDate = pdtDate.Value.ToShortDateInt();
+                // In edit mode the operation date is taken from pdtDocDate, as on insert; the
+                // due date comes from pdtDate.
+                _chequePaymentOperation.ChequePaymentOperationDate = pdtDocDate.Value.ToShortDateInt();
                 _chequePaymentOperation.Description = txtDescription.Text;
                 _chequePaymentOperation.ModifiedByUserID = CommonMethods.LogedInUser.ID;
                 _chequePaymentOperation.ModifiedDateTime = BLL.BLLCommon.GetCurrentServerPersianDateTime();
@@ -228,6 +228,7 @@ namespace AccountingSystemUI.Expense
             // Due dates are stored as integers and converted back to a Persian date for the
             // picker.
             pdtDate.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(selectedChequeArticle.MaturityDate);
+            pdtDocDate.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(_chequePaymentOperation.ChequePaymentOperationDate);
         }
 
         private void janusButton2_Click(object sender, System.EventArgs e)
