@@ -71,10 +71,12 @@ namespace AccountingSystemUI.Expense
             // The stored sum is formatted as currency to match the currency input style of
             // txtPrice.
             txtPrice.Text = _BankPayment.SumBes.ToString().ToCurency();
-            txtDescription.Text = article.Description;
             txtDocumentNumber.Text = article.DocumentNumber;
             cmbDocumentType.SelectedValue = article.DocumentTypeID;
             pdtDate.Value = article.DocumentDate.GetPersianDateFromInt32();
+            // Set after the fields above, whose change events rebuild the automatic text, so
+            // the stored description starts with the automatic text that Load strips again.
+            txtDescription.Text = article.Description;
         }
 
         private void FrmBankInformation_Load(object sender, EventArgs e)

@@ -170,13 +170,15 @@ namespace AccountingSystemUI.Expense
             // The amount shown is the receipt's SumBed, and saving writes the same value to both
             // SumBed and the article's Bes_Price.
             txtPrice.Text = _chequeReceived.SumBed.ToString().ToCurency();
-            txtDescription.Text = chequeReceivedArticle.Description;
             txtAccountNumber.Text = chequeReceivedArticle.AccountNumber;
             txtChequeNo.Text = chequeReceivedArticle.ChequeNumber;
             txtBranchName.Text = chequeReceivedArticle.BranchName;
             selectBank.SelectedBank = chequeReceivedArticle.tblBank;
             pdtDate.Value = DateTimeUtil.GetPersianDateFromInt32(chequeReceivedArticle.ChequeDate);
             pdtDocDate.Value = DateTimeUtil.GetPersianDateFromInt32(_chequeReceived.ChequeReceivedDate);
+            // Set after the cheque number and date, whose change events rebuild the automatic
+            // prefix, so the stored description starts with the prefix that Load strips again.
+            txtDescription.Text = chequeReceivedArticle.Description;
         }
 
         private void SetControlsText()

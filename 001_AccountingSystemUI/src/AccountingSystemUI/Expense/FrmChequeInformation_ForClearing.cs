@@ -70,14 +70,14 @@ namespace AccountingSystemUI.Expense
             // Setting the text raises txtPrice_TextChanged, so the amount-in-words label is filled
             // here too.
             txtPrice.Text = _chequeReceived.SumBed.ToString().ToCurency();
-            // The description must be set before the cheque number and date below. Setting those
-            // fires GetAutoDes, which then finds this text and prefixes it.
-            txtDescription.Text = chequeReceivedArticle.Description;
             txtAccountNumber.Text = chequeReceivedArticle.AccountNumber;
             txtChequeNo.Text = chequeReceivedArticle.ChequeNumber;
             txtBranchName.Text = chequeReceivedArticle.BranchName;
             selectBank.SelectedBank = chequeReceivedArticle.tblBank;
             pdtDate.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(chequeReceivedArticle.ChequeDate);
+            // The description must be set after the cheque number and date. Setting those fires
+            // GetAutoDes, which builds the prefix that the stored text already starts with.
+            txtDescription.Text = chequeReceivedArticle.Description;
 
 
         }

@@ -223,12 +223,14 @@ namespace AccountingSystemUI.Expense
             var selectedChequeArticle = _chequePaymentOperation.tblChequePaymentsOperationArticles.FirstOrDefault();
             selectBed.SelectedCode = selectedChequeArticle.tblCodingBed;
             txtPrice.Text = selectedChequeArticle.Price.ToString().ToCurency();
-            txtDescription.Text = selectedChequeArticle.Description;
             SelectedCheque = selectedChequeArticle.tblChequePaymentsArticle;
             // Due dates are stored as integers and converted back to a Persian date for the
             // picker.
             pdtDate.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(selectedChequeArticle.MaturityDate);
             pdtDocDate.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(_chequePaymentOperation.ChequePaymentOperationDate);
+            // Set after the due date, whose change event builds the automatic prefix, so the
+            // stored description, which starts with it, is not prefixed again.
+            txtDescription.Text = selectedChequeArticle.Description;
         }
 
         private void janusButton2_Click(object sender, System.EventArgs e)
