@@ -630,5 +630,39 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty(uiErrors);
             }
         }
+
+        /// <summary>
+        /// The relations of a voucher's lines saved again on new lines (SaveRelations, as the merge mode's save runs it) carry a
+        /// line's link to a stock count's conflict (tblDocument_Rel_WareHouseHandlingNewConflict) to its new line.
+        /// </summary>
+        [Fact]
+        public void AStockCountConflictLinkIsCarriedToTheNewLine()
+        {
+            using (var main = new FrmMain())
+            {
+                var form = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                foreach (string description in new[] { "تعارض قدیم", "تعارض جدید" })
+                {
+                    Field<Button>(form, "btnNew").PerformClick();
+                    Assert.Null(Enter(form, description, ("1-01-01", 40, 0), ("4-01-01", 0, 40)));
+                }
+                List<tblDocumentArticle> Lines(string description) =>
+                    DB.DataBase.tblDocumentArticles.Where(a => a.tblDocument.Description == description).OrderBy(a => a.RowIndex).ToList();
+                Guid turnArticle = Guid.NewGuid();
+                using (var connection = new SqlConnection(database.ConnectionString))
+                {
+                    connection.Open();
+                    Execute(connection, "INSERT INTO tblDocument_Rel_WareHouseHandlingNewConflict (DocumentArticleID, WareHouseHandlingNewTurnArticleID) VALUES (@a, @b)",
+                        Lines("تعارض قدیم")[0].ID, turnArticle);
+                }
+                var lines = Lines("تعارض جدید");
+                Assert.True((bool)typeof(FrmDocumentNew).GetMethod("SaveRelations", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { Lines("تعارض قدیم"), lines }));
+                Assert.Equal(turnArticle, DB.DataBase.GetTable<tblDocument_Rel_WareHouseHandlingNewConflict>()
+                    .SingleOrDefault(r => r.DocumentArticleID == lines[0].ID)?.WareHouseHandlingNewTurnArticleID);
+                form.Close();
+                Assert.Empty(uiErrors);
+            }
+        }
     }
 }

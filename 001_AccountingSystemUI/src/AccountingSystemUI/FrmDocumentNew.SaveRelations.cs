@@ -116,9 +116,10 @@ namespace AccountingSystemUI
                             BankPaymentArticleID = temp.oldArticle.tblDocument_Rel_BankPayment.BankPaymentArticleID,
                             DocumentArticleID = newDocumentArticle.ID
                         });
-                    // Each block overwrites UsedInSubSystem, so when the old line has several
-                    // links the last matching block wins. For example, a line with both a bank
-                    // payment link and a payroll settlement link ends up marked PayrollSettlement.
+                    // Each block but the stock count conflict's overwrites UsedInSubSystem, so when
+                    // the old line has several links the last matching block wins. For example, a
+                    // line with both a bank payment link and a payroll settlement link ends up
+                    // marked PayrollSettlement.
                     // Reordering these blocks changes the recorded subsystem.
                     newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.BankPayment;
                 }
@@ -589,6 +590,17 @@ namespace AccountingSystemUI
                             newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.OutSideDeliveryNoValueProduct;
                             break;
                     }
+                }
+
+                // A stock count's conflict link names no subsystem, so the line keeps its
+                // UsedInSubSystem.
+                if (temp.oldArticle.tblDocument_Rel_WareHouseHandlingNewConflict != null && newDocumentArticle.tblDocument_Rel_WareHouseHandlingNewConflict == null)
+                {
+                    tblDocument_Rel_WareHouseHandlingNewConflicts.Add(new tblDocument_Rel_WareHouseHandlingNewConflict
+                    {
+                        WareHouseHandlingNewTurnArticleID = temp.oldArticle.tblDocument_Rel_WareHouseHandlingNewConflict.WareHouseHandlingNewTurnArticleID,
+                        DocumentArticleID = newDocumentArticle.ID
+                    });
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_PayrollSettlement != null && newDocumentArticle.tblDocument_Rel_PayrollSettlement == null)
