@@ -437,5 +437,20 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+        /// <summary>The fund charges' report (FrmFundShargesReport) opens each print setting it lists, the copy count among them.</summary>
+        [Fact]
+        public void TheFundChargesReportOpensItsCopyCountSetting()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            using (var report = new FrmFundShargesReport())
+            {
+                report.Show();
+                Assert.Equal(5, report.SubFormCount);
+                bool shown = false;
+                VoucherTests.OnDialog<FrmPrintCopyCount>(() => report.ShowSubForm(4), dialog => { shown = true; dialog.Close(); });
+                Assert.True(shown);
+            }
+        }
     }
 }

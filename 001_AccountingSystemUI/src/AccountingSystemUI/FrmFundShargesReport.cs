@@ -292,7 +292,7 @@ namespace AccountingSystemUI
 
         /// <summary>
         /// The count says five sub-forms, and GetSubFormName names all five. ShowSubForm opens a
-        /// dialog only for indexes 0 to 3, and index 4 throws.
+        /// dialog for each of them; any other index throws.
         /// </summary>
         public int SubFormCount { get { return 5; } }
 
@@ -341,6 +341,11 @@ namespace AccountingSystemUI
             else if (i == 3)
             {
                 FrmDescriptionDesginer frm = new FrmDescriptionDesginer(this, SignClass.Treasury, false);
+                frm.ShowDialog(this);
+            }
+            else if (i == 4)
+            {
+                FrmPrintCopyCount frm = new FrmPrintCopyCount(this);
                 frm.ShowDialog(this);
             }
             else
