@@ -72,6 +72,7 @@ namespace AccountingSystemUI
         {
             base.OnClosing(e);
             var closeQuestion = (Messages.Show.CloseQuestion(this, isChengedData));
+            e.Cancel = closeQuestion == Messages.MessagesType.No;
         }
         protected override void OnLoad(EventArgs e)
         {

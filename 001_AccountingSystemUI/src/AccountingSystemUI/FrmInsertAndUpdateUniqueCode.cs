@@ -251,7 +251,7 @@ namespace AccountingSystemUI
         {
             base.OnClosing(e);
 
-            Messages.Show.CloseQuestion(this, isChengedData, null, null, false);
+            e.Cancel = Messages.Show.CloseQuestion(this, isChengedData, null, null, false) == Messages.MessagesType.No;
         }
         /// <summary>
         /// Sets the title here because the constructors finish setting IsEditMode only after

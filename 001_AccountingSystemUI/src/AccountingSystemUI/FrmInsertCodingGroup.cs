@@ -67,8 +67,9 @@ namespace AccountingSystemUI
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
             base.OnClosing(e);
-            // The answer to the close question is never used to cancel the close.
+            // A No to the close question cancels the close.
             Messages.MessagesType res = Messages.Show.CloseQuestion(this, isChengedData);
+            e.Cancel = res == Messages.MessagesType.No;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

@@ -59,7 +59,7 @@ namespace AccountingSystemUI
         {
             base.OnClosing(e);
 
-            Messages.Show.CloseQuestion(this, isChengedData, null, null, false);
+            e.Cancel = Messages.Show.CloseQuestion(this, isChengedData, null, null, false) == Messages.MessagesType.No;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
