@@ -173,9 +173,9 @@ namespace ServiceLayer.Services
         }
 
         /// <summary>
-        /// Returns the user's active local terminals linked to the user's first cashier record. On
-        /// any error, including an unknown user, it logs and falls back to every local terminal
-        /// without the access filter.
+        /// Returns the user's active local terminals linked to the user's first cashier record; a user
+        /// with no cashier record gets none. On any error, including an unknown user, it logs and
+        /// returns no terminal.
         /// </summary>
         public async Task<List<tblPointOfSale>> GetAllWithAccess(Guid userId)
         {
@@ -186,7 +186,7 @@ namespace ServiceLayer.Services
                     var user = quasazoCtx.tblUser.AsNoTracking().Include(i => i.tblPerson)
                         .Include(i => i.tblPerson.tblCashier)
                         .Cacheable().FirstOrDefaultAsync(u => u.ID == userId);
-                    var cashierId = (await user).tblPerson.tblCashier?.First().ID;
+                    var cashierId = (await user).tblPerson.tblCashier?.FirstOrDefault()?.ID;
                     var posIds = await quasazoCtx.tblCashier_Rel_PointOfSale
                         .Where(c => c.CashierID == cashierId).Select(i => i.PointOfSaleID).ToListAsync();
 
@@ -208,7 +208,7 @@ namespace ServiceLayer.Services
             {
                 Logger.CreateLog("Error on sync posAccess with user server", ex);
 
-                return await GetAllAsync();
+                return new List<tblPointOfSale>();
             }
         }
 
