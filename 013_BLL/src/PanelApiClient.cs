@@ -107,7 +107,7 @@ namespace BLL
                 }
 
                 string jsonResponse = await response.Content.ReadAsStringAsync();
-                Console.WriteLine($"Response JSON: {jsonResponse}");
+                Console.WriteLine($"Response JSON received ({jsonResponse.Length} characters)");
                 
                 // Decrypt response only when it's encrypted format (has UserKey and Encrypted)
                 // Login endpoint returns plain JSON, so skip decryption
