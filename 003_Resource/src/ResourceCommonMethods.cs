@@ -536,7 +536,8 @@ namespace Resource
 
         /// <summary>
         /// Returns false on any failure instead of throwing. A null body becomes empty, and machine
-        /// details are prepended as HTML lines.
+        /// details are prepended as HTML lines. The mail account's password is the program's
+        /// appSettings key ErrorLogMailPassword.
         /// </summary>
         public static bool ResourceSendMail(string body, string attachmentPath)
         {
@@ -580,7 +581,7 @@ namespace Resource
                     var smtp = new SmtpClient("mail.vendor.example") { Port = 587, EnableSsl = true };
 
                     msg.IsBodyHtml = true;
-                    smtp.Credentials = new NetworkCredential("errorlog@vendor.example", "SMTP_PASSWORD");
+                    smtp.Credentials = new NetworkCredential("errorlog@vendor.example", DefaultSettingForAllClasses.ReadAppConfig("ErrorLogMailPassword"));
                     if (attachmentPath is null)
                         smtp.Send(msg);
                     else
