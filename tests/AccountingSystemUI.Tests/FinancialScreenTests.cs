@@ -307,6 +307,18 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        /// <summary>
+        /// A row of the police documents' report built for a document of others held by us (isOtherWithUs) takes the
+        /// article's amount as debit, its own documents' rows as credit.
+        /// </summary>
+        [Fact]
+        public void APoliceReportRowOfOthersDocumentsTakesItsAmountAsDebit()
+        {
+            var cheque = new BLL.LINQ.tblPoliceDocuments_ChequeArticle { ID = Guid.NewGuid(), ChequePrice = 900 };
+            Assert.Equal((900L, 0L), (new DocumentPoliceReportGridItems(cheque, true).Bed, new DocumentPoliceReportGridItems(cheque, true).Bes));
+            Assert.Equal((0L, 900L), (new DocumentPoliceReportGridItems(cheque).Bed, new DocumentPoliceReportGridItems(cheque).Bes));
+        }
+
         [Fact]
         public void AnAccountsLastUseIsTheDateOfItsLatestVoucher()
         {

@@ -28,74 +28,74 @@ namespace AccountingSystemUI
         /// </summary>
         public DocumentPoliceReportGridItems(tblPoliceDocuments_BuildingArticle tblBuildingArticle, bool isOtherWithUs = false)
         {
+            reverse = isOtherWithUs;
             this.tblBuildingArticle = tblBuildingArticle;
             ParentID = tblBuildingArticle.ParentID;
-            reverse = isOtherWithUs;
         }
 
         public DocumentPoliceReportGridItems(tblPoliceDocuments_CarsAndMachineryArticle tblCarsAndMachineryArticle, bool isOtherWithUs = false)
         {
+            reverse = isOtherWithUs;
             this.tblCarsAndMachineryArticle = tblCarsAndMachineryArticle;
             ParentID = tblCarsAndMachineryArticle.ParentID;
-            reverse = isOtherWithUs;
         }
 
         public DocumentPoliceReportGridItems(tblPoliceDocuments_ChequeArticle tblChequeArticle, bool isOtherWithUs = false)
         {
+            reverse = isOtherWithUs;
             this.tblChequeArticle = tblChequeArticle;
             ParentID = tblChequeArticle.ParentID;
-            reverse = isOtherWithUs;
         }
 
         public DocumentPoliceReportGridItems(tblPoliceDocuments_GroundArticle tblGroundArticle, bool isOtherWithUs = false)
         {
-            this.tblGroundArticle = tblGroundArticle;
             reverse = isOtherWithUs;
+            this.tblGroundArticle = tblGroundArticle;
 
             ParentID = tblGroundArticle.ParentID;
         }
 
         public DocumentPoliceReportGridItems(tblPoliceDocuments_OtherArticle tblOtherArticle, bool isOtherWithUs = false)
         {
+            reverse = isOtherWithUs;
             this.tblOtherArticle = tblOtherArticle;
             ParentID = tblOtherArticle.ParentID;
-            reverse = isOtherWithUs;
         }
 
         public DocumentPoliceReportGridItems(tblPoliceDocuments_PromissoryNoteArticle tblPromissoryNoteArticle, bool isOtherWithUs = false)
         {
+            reverse = isOtherWithUs;
             this.tblPromissoryNoteArticle = tblPromissoryNoteArticle;
             ParentID = tblPromissoryNoteArticle.ParentID;
-            reverse = isOtherWithUs;
         }
 
         public DocumentPoliceReportGridItems(tblPoliceDocuments_CustomsGuaranteeArticle tblCustomsGuaranteeArticle, bool isOtherWithUs = false)
         {
+            reverse = isOtherWithUs;
             this.tblCustomsGuaranteeArticle = tblCustomsGuaranteeArticle;
             ParentID = tblCustomsGuaranteeArticle.ParentID;
-            reverse = isOtherWithUs;
         }
 
         public DocumentPoliceReportGridItems(tblPoliceDocuments_GuaranteePaymentArticle tblGuaranteePaymentArticle, bool isOtherWithUs = false)
         {
+            reverse = isOtherWithUs;
             this.tblGuaranteePaymentArticle = tblGuaranteePaymentArticle;
             ParentID = tblGuaranteePaymentArticle.ParentID;
-            reverse = isOtherWithUs;
 
         }
 
         public DocumentPoliceReportGridItems(tblPoliceDocuments_WarrantyCompanyTenderArticle tblWarrantyCompanyTenderArticle, bool isOtherWithUs = false)
         {
+            reverse = isOtherWithUs;
             this.tblWarrantyCompanyTenderArticle = tblWarrantyCompanyTenderArticle;
             ParentID = tblWarrantyCompanyTenderArticle.ParentID;
-            reverse = isOtherWithUs;
         }
 
         public DocumentPoliceReportGridItems(tblPoliceDocuments_WarrantyWorkArticle tblWarrantyWorkArticle, bool isOtherWithUs = false)
         {
+            reverse = isOtherWithUs;
             this.tblWarrantyWorkArticle = tblWarrantyWorkArticle;
             ParentID = tblWarrantyWorkArticle.ParentID;
-            reverse = isOtherWithUs;
         }
 
         /// <summary>
