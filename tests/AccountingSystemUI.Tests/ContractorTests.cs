@@ -12,7 +12,7 @@ using static AccountingSystemUI.Tests.TreasuryTests;
 namespace AccountingSystemUI.Tests
 {
     /// <summary>
-    /// The reception's contractors' contracts, the fast bank screen's receipts and the first-period cheques, in a company
+    /// The reception's contractors' contracts, the fast bank screen's receipts, the first-period cheques and the couriers, in a company
     /// database of their own with the products of the sale tests and the accounts TreasuryTests sets up, through
     /// TreasuryTests' sign-in and screen helpers.
     /// </summary>
@@ -233,6 +233,29 @@ namespace AccountingSystemUI.Tests
                 var carried = Assert.Single(DB.DataBase.tblChequeReceivedOperationArticles.Where(o => o.ChequeReceivedArticleID == copy.ID));
                 Assert.Equal((BLLCommon.ChequeOperation.GuidSpend, collectingCoding, true), (carried.ChequeOperationID, carried.Bed_CodingID, carried.tblChequeReceivedOperation.IsTransfer));
                 Assert.Equal(copy.ID, Assert.Single((List<GridReceiveTheRecieveCheque_Fast>)grid.DataSource).TbChequeReceivedArticle.ID);
+            }
+        }
+
+        /// <summary>
+        /// A courier made on the fast courier dialog (FrmInsertCourier) is saved with the debit and credit accounts picked for him.
+        /// </summary>
+        [Fact]
+        public void ACourierIsSavedWithTheAccountsPickedForHim()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            using (var dialog = new Courier.FrmInsertCourier())
+            {
+                dialog.Show();
+                dialog.txtFirstName.Text = "مهدی";
+                dialog.txtLastName.Text = "پیک";
+                Field<SelectCoding>(dialog, "selectCodingCourierBed").SelectedCode = Coding.Select(p => p.ID == bankCoding).Single();
+                Field<SelectCoding>(dialog, "selectCodingCourierBes").SelectedCode = Coding.Select(p => p.ID == customerCoding).Single();
+                Assert.Null(LoginTests.MessageOf(() => Click(dialog, "btnInsert")));
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    var courier = db.tblCouriers.Single(c => c.tblPerson.LastName == "پیک");
+                    Assert.Equal(((Guid?)bankCoding, (Guid?)customerCoding), (courier.BedCodingID, courier.BesCodingID));
+                }
             }
         }
     }

@@ -75,6 +75,8 @@ namespace AccountingSystemUI.Courier
                     ID = Guid.NewGuid(),
                     IsActive = true,
                     PersonID = person.ID,
+                    tblCodingBed = selectCodingCourierBed.SelectedCode,
+                    tblCodingBes = selectCodingCourierBes.SelectedCode,
                     CourierCode = txtCourierCode.Text,
                     VehicleType = txtVehicleType.Text
                 };
