@@ -258,5 +258,25 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// A courier's clearing whose save is refused (here one no longer in the database, deleted meanwhile) keeps its
+        /// dialog open with what the user entered, after the error is shown.
+        /// </summary>
+        [Fact]
+        public void ACourierClearingWhoseSaveIsRefusedStaysOpen()
+        {
+            var contract = new tblCourierContract { ID = Guid.NewGuid() };
+            var clearing = new tblCourierContractClearing { ID = Guid.NewGuid(), tblCourierContract = contract, FromDate = 14050101, ToDate = 14050110, Date = 14050110 };
+            using (FrmMain main = treasury.SignedIn())
+            using (var dialog = new Courier.FrmCourierContractClearingInsertAndUpdate(true, contract, new Courier.CourierContractClearingDisplay(clearing)))
+            {
+                dialog.Show();
+                Assert.NotNull(LoginTests.MessageOf(() => Click(dialog, "btnNew")));
+                Assert.False(dialog.IsDisposed);
+                Assert.True(dialog.Visible);
+                Assert.NotEqual(DialogResult.OK, dialog.DialogResult);
+            }
+        }
     }
 }

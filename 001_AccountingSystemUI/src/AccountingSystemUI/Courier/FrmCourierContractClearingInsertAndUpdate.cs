@@ -223,9 +223,6 @@ namespace AccountingSystemUI.Courier
                 DialogResult = DialogResult.OK;
                 Close();
             }
-            // The dialog closes whether or not the save worked. DialogResult is OK only when the
-            // save returned no messages.
-            Close();
         }
 
         private void rbDaily_CheckedChanged(object sender, EventArgs e)
