@@ -128,8 +128,16 @@ namespace BLL.TaxCollect
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
             // Init runs again on every call, so the shared singleton always holds the settings
-            // from the latest call.
-            TaxApiService.Instance.Init(clientId, new Pkcs8SignatoryConfig(privateKeyPath, null), new NormalProperties(ClientType.ADDONS, ""), apiUrl, null, null);
+            // from the latest call. Init reads the key file, which holds the decrypted private key,
+            // so the file is deleted as soon as Init is done with it.
+            try
+            {
+                TaxApiService.Instance.Init(clientId, new Pkcs8SignatoryConfig(privateKeyPath, null), new NormalProperties(ClientType.ADDONS, ""), apiUrl, null, null);
+            }
+            finally
+            {
+                System.IO.File.Delete(privateKeyPath);
+            }
             // These two results are discarded. The calls are made for their effect of opening the
             // session and getting a token before the API is handed out.
             var serverInformation = TaxApiService.Instance.TaxApis.GetServerInformation();
