@@ -148,7 +148,9 @@ namespace AccountingSystemUI.Tests
                     form.Close();
 
                     // One archive, holding the company's backup (and the attachments' one): its data.bak is a backup of this database.
+                    // Its name, the company's, the year's and the time's, is one a Windows folder takes (no colon).
                     string archive = Directory.GetFiles(folder, "*.zip").Single();
+                    Assert.DoesNotContain(":", Path.GetFileName(archive));
                     using (var zip = Ionic.Zip.ZipFile.Read(archive))
                     {
                         var entry = zip.Entries.Single(e => e.FileName.EndsWith("/data.bak"));
@@ -167,6 +169,31 @@ namespace AccountingSystemUI.Tests
             finally
             {
                 Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>
+        /// A backup into a folder the server can't write (a folder of the user's machine that the server's has not) is told as
+        /// failed, with the server's error.
+        /// </summary>
+        [Fact]
+        public void TheBackupScreenTellsOfABackupTheServerCouldNotWrite()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "backup-" + Guid.NewGuid().ToString("N"));
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                var form = ImportsAndSettingsTests.Open<AccountingSystemUI.BakupDataBase.FrmBackupDataBaseN_List>(main, AccountingSystemUI.BakupDataBase.FrmBackupDataBaseN_List.id);
+                var list = ImportsAndSettingsTests.Field<DevExpress.XtraEditors.CheckedListBoxControl>(form, "ChkDataBaseList");
+                list.SetItemChecked(list.FindItem(new System.Data.SqlClient.SqlConnectionStringBuilder(database.ConnectionString).InitialCatalog), true);
+                string message = SaleTests.Run(ImportsAndSettingsTests.Field<Button>(form, "btnStartBackup").PerformClick, DialogResult.OK, dialog =>
+                {
+                    var browser = (FolderBrowserDialog)dialog.GetType().GetField("owner", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
+                    browser.SelectedPath = folder;
+                    dialog.DialogResult = DialogResult.OK;
+                });
+                Assert.True(ImportsAndSettingsTests.Field<Button>(form, "btnStartBackup").Enabled);
+                form.Close();
+                Assert.Contains("Cannot open backup device", message);
             }
         }
 

@@ -71,15 +71,19 @@ namespace AccountingSystemUI.BakupDataBase
                         try
                         {
 
-                        // Each offset counts the colons already inserted, then the text is split
-                        // on '-' and the pieces are joined back with ':' in reverse order.
-                        var hshSh = DataBaseFunction.GetPersianDateTime(null).ToString().Insert(4, ":").Insert(7,":").Insert(10, ":").Insert(13,":").Insert(16,":").Split('-');
+                        // Each offset counts the underscores already inserted, then the text is split
+                        // on '-' and the pieces are joined back with '_' in reverse order. The name
+                        // takes no colon, which a Windows file name can't hold.
+                        var hshSh = DataBaseFunction.GetPersianDateTime(null).ToString().Insert(4, "_").Insert(7,"_").Insert(10, "_").Insert(13,"_").Insert(16,"_").Split('-');
                         var date = "";
                         for (var j = hshSh.Length - 1; j >= 0; j--)
-                            date += hshSh[j] + (j != 0 ? ":" : "");
+                            date += hshSh[j] + (j != 0 ? "_" : "");
                         var filename = info.Company.Name + "-" + info.FinancialYear.Name + "-" + date;
                         LblnameDataBase.Text = "در حال پشتیبانی از پایگاه داده " + myItem.Description;
                         var res = DB.RunBackUp(this, progressBar1,  folderBrowser.SelectedPath + @"\", filename, CommonMethods.IsZipingFileForBackUp, true, UserSettings.CompressMethod, out errMessage, false);
+                        // A failed backup leaves its error in errMessage (one that is not zipped answers false with none).
+                        if (!res && !string.IsNullOrEmpty(errMessage))
+                            throw new Exception(errMessage);
                         }
                         finally
                         {
