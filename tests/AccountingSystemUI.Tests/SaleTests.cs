@@ -451,5 +451,46 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt");
                 }
         }
+
+        /// <summary>
+        /// A buy row whose second unit is converted by hand (the books' carton of twenty, its amount typed in too): a new amount
+        /// in the first unit prices the row again.
+        /// </summary>
+        [Fact]
+        public void ABuyRowsNewAmountPricesItWhenItsSecondUnitIsConvertedByHand()
+        {
+            var carton = new tblMeasurementUnitOfProduct { ID = Guid.NewGuid(), Name = "کارتن" };
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+            {
+                db.tblMeasurementUnitOfProducts.InsertOnSubmit(carton);
+                db.tblMeasurementUnitOfProductConversions.InsertOnSubmit(new tblMeasurementUnitOfProductConversion { ID = Guid.NewGuid(), ProductID = database.Book.ID,
+                    MeasurementUnitOfProductID1 = carton.ID, MeasurementUnitOfProductID2 = database.Book.MeasurementUnitOfProductID, Amount1 = 1, Amount2 = 20, IsMannual = true });
+                db.SubmitChanges();
+            }
+            try
+            {
+                using (var main = new FrmMain())
+                using (var screen = Open<BuyNewFactor.FrmBuyFactor>(main, BuyNewFactor.FrmBuyFactor.Id))
+                {
+                    Assert.Null(Click(screen, "btnNew"));
+                    var grid = Field<BuyNewFactor.DevGridBuyFactor>(screen, "gridFactor1");
+                    Assert.Null(Run(() =>
+                    {
+                        grid.AddNewRow();
+                        grid.MoveToLastRow();
+                        grid.SetFocusedRowProduct(ProductService.GetByFullCode(database.Book.FullProductCode));
+                        grid.CurrentRowItem.Fee = 900;
+                        grid.CurrentRowItem.Measurement2Id = carton.ID;
+                        grid.CurrentRowItem.Amount = 4;
+                    }));
+                    Assert.Equal(3600m, grid.CurrentRowItem.TotalPrice);
+                }
+            }
+            finally
+            {
+                using (var db = new DataBaseDataContext(database.ConnectionString))
+                    db.ExecuteCommand("DELETE FROM tblMeasurementUnitOfProductConversion WHERE MeasurementUnitOfProductID1 = {0}; DELETE FROM tblMeasurementUnitOfProduct WHERE ID = {0}", carton.ID);
+            }
+        }
     }
 }

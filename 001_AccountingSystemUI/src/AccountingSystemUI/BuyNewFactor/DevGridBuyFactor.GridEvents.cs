@@ -326,12 +326,12 @@ namespace AccountingSystemUI.BuyNewFactor
                     (decimal)value,
                     CurrentRowItem.ProductId);
 
+                // The total is recalculated even when the conversion fails (a unit converted by
+                // hand), because Amount itself has changed.
                 if (convertValue >= 0)
-                {
                     CurrentRowItem.Amount2 = convertValue;
-                    CurrentRowItem.TotalPrice = CalculateRowParametersAndTotalPrice(CurrentRowItem, saveChangesAfterCalculate: true);
-                    gridView1.RefreshRow(gridView1.FocusedRowHandle);
-                }
+                CurrentRowItem.TotalPrice = CalculateRowParametersAndTotalPrice(CurrentRowItem, saveChangesAfterCalculate: true);
+                gridView1.RefreshRow(gridView1.FocusedRowHandle);
                 AmountChange = false;
             }
             else if (elementName == "Amount2")//Amount2 changed
