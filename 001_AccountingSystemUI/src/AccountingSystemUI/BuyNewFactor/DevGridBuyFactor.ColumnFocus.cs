@@ -225,19 +225,19 @@ namespace AccountingSystemUI.BuyNewFactor
                         break;
                     case FactorColumnEnum.Parameters:
 
-                        // Takes the first column whose Name contains "Param". A parameter rule
+                        // Takes the parameterIndex-th column whose Name contains "Param". A parameter rule
                         // matches this column only when the rule's Name (the column's field) equals the column's
                         // FieldName. A rule with an empty or null Name never matches, so the
                         // column stays a tab stop by default.
-                        var column = gridView1.Columns.FirstOrDefault(x => x.Name.Contains("Param"));
+                        var column = gridView1.Columns.Where(x => x.Name.Contains("Param")).ElementAtOrDefault(parameterIndex ?? 0);
                         // پیدا کردن ستون
                         if (column != null && (column.Visible && !column.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == column.Name && !String.IsNullOrEmpty(x.Name) && x.Name.Equals(column.FieldName))?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = column; }
                         else
                         {
-                            // With no parameter column in the grid, the search goes on to
+                            // Past the last parameter column, the search goes on to
                             // TotalPrice. When a parameter column exists but is not eligible, the
-                            // search stays on Parameters and only parameterIndex changes.
+                            // search stays on Parameters with the next parameterIndex.
                             if (column != null)
                             {
                                 // shift
