@@ -124,8 +124,12 @@ namespace AccountingSystemUI.BalanceSheets
                 if (Messages.Show.Error(BLL.BalanceSheet.BalanceSheet.Update(_sheet.Id, CommonMethods.CurrentFinancialYear, txtCostName.Text, txtDescription.Text,
                     dateAndDocPanel1.DateStartValue, dateAndDocPanel1.DateEndValue, docStatus.statusItem.ToList(),
                       dateAndDocPanel1.DocStartValue, dateAndDocPanel1.DocEndValue, out var bls), Messages.OperationType.Update) == Messages.MessagesType.NoMessages)
+                {
                     if (Messages.Show.Question(AccountingSystemUI.ResourceLanguages.MessageWords.WantToViewTheReport, AccountingWords.FrmBalanceSheetInsertAndUpdate_SeeingReport) == Messages.MessagesType.Yes)
                         new FrmNewBalanceSheet(bls).Show();
+                }
+                // On error the dialog stays open so the user can correct the input, as on insert.
+                else return;
 
 
 
