@@ -174,8 +174,8 @@ namespace ServiceLayer.Services
 
         /// <summary>
         /// Returns the user's active local terminals linked to the user's first cashier record; a user
-        /// with no cashier record gets none. On any error, including an unknown user, it logs and
-        /// returns no terminal.
+        /// with no cashier record gets none. On any error, including an unknown user or a central server
+        /// that can't be reached, it logs and falls back to every local terminal without the access filter.
         /// </summary>
         public async Task<List<tblPointOfSale>> GetAllWithAccess(Guid userId)
         {
@@ -208,7 +208,7 @@ namespace ServiceLayer.Services
             {
                 Logger.CreateLog("Error on sync posAccess with user server", ex);
 
-                return new List<tblPointOfSale>();
+                return await GetAllAsync();
             }
         }
 
