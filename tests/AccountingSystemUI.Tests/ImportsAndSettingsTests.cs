@@ -348,7 +348,13 @@ namespace AccountingSystemUI.Tests
                     Assert.Contains(notSignedIn, Assert.Single(RunUntil(click, () => tiles.Enabled)));
 
                     panel.AddAccount("4021", "dealer", "secret");
-                    Assert.Empty(RunUntil(click, () => tiles.Enabled));
+                    // What the panel client writes to the console leaves out the sign-in's answer, which holds the token.
+                    var console = Console.Out;
+                    var written = new StringWriter();
+                    Console.SetOut(written);
+                    try { Assert.Empty(RunUntil(click, () => tiles.Enabled)); }
+                    finally { Console.SetOut(console); }
+                    Assert.DoesNotContain("\"Token\"", written.ToString());
                     // Imported once: the same range again brings no second copy.
                     Assert.Empty(RunUntil(click, () => tiles.Enabled));
                 }
