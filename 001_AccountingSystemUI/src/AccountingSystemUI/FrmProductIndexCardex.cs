@@ -349,8 +349,11 @@ namespace AccountingSystemUI
 
                     #endregion
 
-                    if (lblInfoFactor.Text == "0")
-                        lblInfoFactor.Text = ResultCode.NoRecordFound.GetEnumDisplayName();
+                    lblInfoFactor.InvokeIfRequired(() =>
+                    {
+                        if (lblInfoFactor.Text == "0")
+                            lblInfoFactor.Text = ResultCode.NoRecordFound.GetEnumDisplayName();
+                    });
                 }
                 catch
                 {
