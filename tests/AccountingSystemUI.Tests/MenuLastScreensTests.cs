@@ -177,5 +177,47 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The restaurant screen's settings (FrmRestaurantSetting, from its settings button) list the kiosk's buyers by their full names.
+        /// </summary>
+        [Fact]
+        public void TheRestaurantSettingsListTheKioskBuyersByName()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+            {
+                var others = db.tblSaleFactors.Select(f => f.ID).ToList();
+                try
+                {
+                    using (new SaleTests(database).Open<FrmBranchList>(main, FrmBranchList.Id))
+                    {
+                    }
+                    Assert.Empty(BLL.Branches.Insert(new tblBranch { ID = Guid.NewGuid(), Name = "Main", ProductBuyerID = database.Ali.ID, WareHouseID = database.Store.ID }));
+                    UserSettings.WarehouseID = database.Store.ID;
+                    var names = new List<string>();
+                    using (var screen = new SaleTests(database).Open<SaleFactor.FrmFastFactorRestaurant>(main, SaleFactor.FrmFastFactorRestaurant.Id))
+                        SaleTests.Click(screen, "btnSetting", onDialog: dialog =>
+                        {
+                            if (!(dialog is Restaurant.FrmRestaurantSetting) || names.Count > 0)
+                                return;
+                            var buyers = SaleTests.Field<DevExpress.XtraEditors.LookUpEdit>(dialog, "cmbKioskProductBuyer");
+                            names.AddRange(buyers.Items.Cast<object>().Select(buyers.GetItemText));
+                            dialog.Close();
+                        });
+                    Assert.Contains("Ali Rezaei", names);
+                }
+                finally
+                {
+                    UserSettings.WarehouseID = null;
+                    LoginTests.ForgetTheBranch();
+                    var factors = db.tblSaleFactors.ToList().Where(f => !others.Contains(f.ID)).ToList();
+                    db.tblSaleFactorArticles.DeleteAllOnSubmit(factors.SelectMany(f => f.tblSaleFactorArticles));
+                    db.tblSaleFactors.DeleteAllOnSubmit(factors);
+                    db.SubmitChanges();
+                    db.ExecuteCommand("DELETE FROM tblBranch");
+                }
+            }
+        }
 }
 }

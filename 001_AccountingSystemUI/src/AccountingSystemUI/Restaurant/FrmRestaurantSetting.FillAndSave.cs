@@ -58,7 +58,7 @@ namespace AccountingSystemUI.Restaurant
             // Materialised first, then projected in memory to an anonymous type that holds only
             // the full name and the ID.
             var buyer = BLL.ProductBuyer.Select(true).ToList()
-                       .Select(p => new { Buyer = p.Name + " " + p.LastName, ID = p.ID }).ToList();
+                       .Select(p => new { Name = p.Name + " " + p.LastName, ID = p.ID }).ToList();
             cmbKioskProductBuyer.Properties.DisplayMember = nameof(tblWareHouse.Name);
             cmbKioskProductBuyer.Properties.DataSource = buyer;
             cmbKioskProductBuyer.Properties.Columns.Add(warehouseColumn);
