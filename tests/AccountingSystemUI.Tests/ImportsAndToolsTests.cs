@@ -476,6 +476,28 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        /// <summary>The product import's dialog, OK pressed with no product chosen: it tells so and stays open (not closed as done).</summary>
+        [Fact]
+        public void TheProductImportWithNoProductChosenStaysOpen()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                UserSettings.ValrotiaWebServiceAddress = "http://127.0.0.1:" + ImportsAndSettingsTests.FreePort() + "/";
+                var form = ImportsAndSettingsTests.Open<ImportFromOther.FrmImportFromValrotia>(main, ImportFromOther.FrmImportFromValrotia.id);
+                var result = DialogResult.None;
+                var messages = RunUntil(() => VoucherTests.OnDialog<ImportFromOther.FrmImportProductFromValrotia>(Field<Button>(form, "btnImportProduct").PerformClick, dialog =>
+                {
+                    Field<WarehouseUI.SelectProduct>(dialog, "selectProduct1").SelectedCurrentProduct = null;
+                    Field<Button>(dialog, "btnOK").PerformClick();
+                    result = dialog.DialogResult;
+                    dialog.Close();
+                }), m => true);
+                form.Close();
+                Assert.Equal(new[] { "Error: تعیین کالای واریز الزامی است!" }, messages);
+                Assert.Equal(DialogResult.None, result);
+            }
+        }
+
         private T db<T>(Func<BLL.DataBase.DataBaseDataContext, T> read)
         {
             using (var context = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))

@@ -96,7 +96,7 @@ namespace AccountingSystemUI.ImportFromOther
             this.btnOK.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnOK.ButtonStyle2 = ButtonStyle.InsertButton;
             this.btnOK.CornerRadius = 0;
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOK.GlowColor = System.Drawing.Color.Empty;
             this.btnOK.HighlightColor = System.Drawing.Color.Empty;
             this.btnOK.InheriteColorFromForm = false;
