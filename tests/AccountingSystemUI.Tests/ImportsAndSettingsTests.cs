@@ -949,6 +949,12 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal(values, combos.Select(name => ValueOf(form, name)));
                 Assert.Null(ValueOf(form, "cmbRecallCompanyForPieces"));
                 form.Close();
+                // A guarantee company never chosen is saved empty (the import asks for it as it starts).
+                UserSettings.SaipaGuaranteeCompanyForWagesID = null;
+                form = ImportsAndSettingsTests.Open<ImportFromOther.FrmSettingsSaipaYadak>(main, ImportFromOther.FrmSettingsSaipaYadak.Id);
+                form = SaveAndOpenAgain(main, form, ImportFromOther.FrmSettingsSaipaYadak.Id);
+                Assert.Null(ValueOf(form, "cmbGuaranteeCompanyForWages"));
+                form.Close();
             }
         }
 

@@ -28,7 +28,7 @@ namespace AccountingSystemUI.ImportFromOther
 
         /// <summary>
         /// Copies every dialog choice into UserSettings; assumes ValidateControls has passed, since
-        /// the supplier and the guarantee and reception combos are cast without a null check.
+        /// the supplier and the capacity and reception combos are cast without a null check.
         /// </summary>
         private void SaveData()
         {
@@ -50,15 +50,15 @@ namespace AccountingSystemUI.ImportFromOther
             UserSettings.SaipaSupplierID = ((AuxProductSupplier)selectSupplierNew1.SelectedValue).ID;
 
             // Casting EditValue to Guid throws on null; the capacity and reception combos are
-            // validated as required, but the three guarantee-company combos are not, so an empty
-            // one throws at this point.
+            // validated as required. The three guarantee-company combos are not, so an empty one
+            // stores null, and the import asks for it when it runs.
             UserSettings.SaipaCapacityTypeGuaranteeID = (Guid)cmbCapacityTypeGuarantee.EditValue;
             UserSettings.SaipaCapacityTypeFreeID = (Guid)cmbCapacityTypeFree.EditValue;
             UserSettings.SaipaReceptionTypeGuaranteeID = (Guid)cmbReceptionTypeGuarantee.EditValue;
             UserSettings.SaipaReceptionTypeFreeID = (Guid)cmbReceptionTypeFree.EditValue;
-            UserSettings.SaipaGuaranteeCompanyForPiecesID = (Guid)cmbGuaranteeCompanyForPieces.EditValue;
-            UserSettings.SaipaGuaranteeCompanyForWagesID = (Guid)cmbGuaranteeCompanyForWages.EditValue;
-            UserSettings.SaipaGuaranteeCompanyForExternalWorksID = (Guid)cmbGuaranteeCompanyForExternalWorks.EditValue;
+            UserSettings.SaipaGuaranteeCompanyForPiecesID = (Guid?)cmbGuaranteeCompanyForPieces.EditValue;
+            UserSettings.SaipaGuaranteeCompanyForWagesID = (Guid?)cmbGuaranteeCompanyForWages.EditValue;
+            UserSettings.SaipaGuaranteeCompanyForExternalWorksID = (Guid?)cmbGuaranteeCompanyForExternalWorks.EditValue;
 
             // Recall and Naranje card companies are optional, so the cast to Guid? lets an empty
             // combo store null.
