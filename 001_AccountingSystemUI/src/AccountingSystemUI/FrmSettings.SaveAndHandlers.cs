@@ -100,10 +100,7 @@ namespace AccountingSystemUI
                 UserSettings.LoadLocationForPrint = (BLL.EnumList.LoadLocationForPrintEnum) cmbLoadFileForPrint.SelectedValue;
                 UserSettings.LoadFactorPrint = (FactorPrint) cmbFactorPrint.SelectedValue;
                 UserSettings.DescriptionInSaleFactor = (DescriptionInSaleFactor)cmbDescriptionInPrint.SelectedValue;
-                // Convert.ToInt32 throws FormatException on text that is not a number and
-                // OverflowException on values outside the Int32 range. An empty string also
-                // throws. Any of these aborts the save, and the settings assigned so far stay set
-                // in memory.
+                // btnOK_Click has refused text that is not a whole number before the save starts.
                 UserSettings.PrintLineCount = Convert.ToInt32( txtPrintLineCount.Text);
                 UserSettings.DocumentColumnSetCase = cmbDocumentColumnSetCase.SelectedIndex;
                 UserSettings.IsAToZDesAuto = cmbCodingDescriptionShowType.SelectedIndex;
@@ -248,6 +245,14 @@ namespace AccountingSystemUI
             Cursor = Cursors.WaitCursor;
             try
             {
+                // The print line count is checked first, so a bad value stops the save before
+                // any setting is assigned and the dialog stays open.
+                if (!int.TryParse(txtPrintLineCount.Text, out _))
+                {
+                    Messages.Show.Error("لطفا تعداد سطر ها را به عدد وارد کنید", owner: this);
+                    txtPrintLineCount.Focus();
+                    return;
+                }
                 SaveSettings();
                 // The grid font is copied after SaveSettings, which has already reloaded the
                 // settings, so HGrid picks up the reloaded value.
