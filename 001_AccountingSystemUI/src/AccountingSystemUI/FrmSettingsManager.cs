@@ -71,7 +71,8 @@ namespace AccountingSystemUI
 
             // A stored cashier financial year is selected by its value. Without one, the first
             // database of the current company is selected, if there is any. The value member is
-            // the connection-string property, so the stored Guid is matched against that member.
+            // the display name of Property.ConnectionString, FinancialYearID, so the stored Guid
+            // is matched against each database's year id.
             if (UserSettings.CurrentFinancialYearForCashier != Guid.Empty)
             {
                 cmbFinancialYear.SelectedValue = UserSettings.CurrentFinancialYearForCashier;
