@@ -322,6 +322,24 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        /// <summary>A row's account typed again after an unknown code shows the account's code, not the unknown one.</summary>
+        [Fact]
+        public void AnAccountTypedAgainAfterAnUnknownCodeShowsItsCode()
+        {
+            using (var main = new FrmMain())
+            {
+                var form = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                Field<Button>(form, "btnNew").PerformClick();
+                var grid = Field<HGrid>(Field<GridDocument>(form, "gridDocument1"), "hGrid1");
+                Type(grid, 0, "clmCodingFullCode", "1-01-01");
+                Assert.Equal("حساب با کد «9-99» یافت نشد", LoginTests.MessageOf(() => Type(grid, 0, "clmCodingFullCode", "9-99")));
+                Type(grid, 0, "clmCodingFullCode", "1-01-01");
+                Assert.Equal("1-01-01", grid.Rows[0].Cells["clmCodingFullCode"].FormattedValue);
+                Answer(DialogResult.Yes, form.Close);
+                Assert.Empty(uiErrors);
+            }
+        }
+
         /// <summary>
         /// A voucher without rows: neither the screen nor Document.Insert has a check for it (CheckForDocumentError finds
         /// both totals 0, so balanced), and the program knows empty vouchers (the voucher search lists them): it is saved

@@ -95,12 +95,13 @@ namespace AccountingSystemUI
             }
             set
             {
-                // The override is stored only when a Coding is set and the text differs from its
-                // full code; with no Coding the edit is dropped without notice.
-                if (Coding != null && Coding.FullCodingCode != value)
+                // The typed text is kept as the override unless it is the linked Coding's full code,
+                // which clears it; with no Coding the typed text is kept and shown as well.
+                string newVal = Coding != null && Coding.FullCodingCode == value ? null : value;
+                if (_codingFullCode != newVal)
                 {
                     string prevVal = _codingFullCode;
-                    _codingFullCode = value;
+                    _codingFullCode = newVal;
                     OnPropertyChanged(value, prevVal);
                 }
             }
@@ -219,12 +220,12 @@ namespace AccountingSystemUI
             }
             set
             {
-                // Same rule as CodingFullCode: the override is kept only when a CostCenter is
-                // linked and the text differs from its code.
-                if (CostCenter != null && CostCenter.FullCostCenterCode != value)
+                // Same rule as CodingFullCode: the linked CostCenter's own code clears the override.
+                string newVal = CostCenter != null && CostCenter.FullCostCenterCode == value ? null : value;
+                if (_costCenterFullCode != newVal)
                 {
                     string prevVal = _costCenterFullCode;
-                    _costCenterFullCode = value;
+                    _costCenterFullCode = newVal;
                     OnPropertyChanged(value, prevVal);
                 }
             }
