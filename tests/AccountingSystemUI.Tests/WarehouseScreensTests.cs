@@ -355,5 +355,57 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("DELETE FROM tblSaleMarketing; DELETE FROM tblSaleMarketingGroup; DELETE FROM tblPerson; DELETE FROM tblCoding WHERE ID = {0}", accountId);
                 }
         }
+
+        /// <summary>
+        /// A marketer who is also an active cashier and an inactive courier is shown in her editor (from the marketers' list)
+        /// with each role's own active flag.
+        /// </summary>
+        [Fact]
+        public void AMarketersEditorShowsHerCashierAndCourierActiveFlagsApart()
+        {
+            var person = new tblPerson { ID = Guid.NewGuid(), PersonGroupID = Guid.NewGuid(), GenderID = Guid.NewGuid(), IsActive = true, FirstName = "Mina", LastName = "Amini" };
+            var group = new tblSaleMarketingGroup { ID = Guid.NewGuid(), CompanyID = database.CompanyID, Name = "Shops", Code = 1 };
+            var account = Guid.NewGuid();
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+            {
+                db.tblPersons.InsertOnSubmit(person);
+                db.tblSaleMarketingGroups.InsertOnSubmit(group);
+                db.tblCashiers.InsertOnSubmit(new tblCashier { ID = Guid.NewGuid(), CashierGroupID = Guid.NewGuid(), PersonID = person.ID, IsActive = true, Code = "C7" });
+                db.tblCouriers.InsertOnSubmit(new tblCourier { ID = Guid.NewGuid(), PersonID = person.ID, IsActive = false, CourierCode = "P7" });
+                db.SubmitChanges();
+                db.ExecuteCommand("INSERT INTO tblSaleMarketing (ID, CodingID, SaleMarketingGroupID, Name, LastName, LatinName, Code, Mobile, Tel, IsActive, " +
+                    "CreaditCeilingsDate, CreaditCeilings, ZipCode, Email, Fax, Address, Description, CommissionCodingID, PersonID) " +
+                    "VALUES ({0}, {1}, {2}, 'Mina', 'Amini', '', '47', '', '', 1, 0, 0, '', '', '', '', '', {1}, {3})", Guid.NewGuid(), account, group.ID, person.ID);
+                db.ExecuteCommand("INSERT INTO tblCoding (ID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, CodingCode, CodingCode_int, " +
+                    "Description, AutoDescription, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) " +
+                    "VALUES ({0}, {1}, {1}, {1}, {1}, 'بازاریابی', '62', 62, '', '', 1, 1, 0, 0, 1, '62')", account, Guid.NewGuid());
+            }
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    using (var screen = screens.Open<SaleUI.FrmMarketing>(main, SaleUI.FrmMarketing.id))
+                    {
+                        var rows = (List<SaleUI.GridMarketingInfo>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource;
+                        Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = rows.FindIndex(r => r.tblSaleMarketing.PersonID == person.ID);
+                        bool? cashierActive = null, courier = null;
+                        Assert.Null(Click(screen, "btnEdit", onDialog: dialog =>
+                        {
+                            if (!(dialog is SaleUI.FrmMarketerModify) || cashierActive != null)
+                                return;
+                            cashierActive = Field<CheckBox>(dialog, "chbCashierIsActive").Checked;
+                            courier = Field<CheckBox>(dialog, "chbCourier").Checked;
+                            ((AccountingSystemUI.BaseDialog)dialog).AskOnExit = false;
+                            dialog.BeginInvoke((Action)dialog.Close);
+                        }));
+                        Assert.Equal((true, false), (cashierActive, courier));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleMarketing; DELETE FROM tblSaleMarketingGroup; DELETE FROM tblCashier; DELETE FROM tblCourier; DELETE FROM tblPerson; " +
+                        "DELETE FROM tblCoding WHERE ID = {0}", account);
+                }
+        }
     }
 }

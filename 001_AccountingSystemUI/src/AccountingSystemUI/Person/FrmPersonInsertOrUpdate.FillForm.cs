@@ -297,7 +297,7 @@ namespace AccountingSystemUI.Person
                     chbCourier.Checked = true;
                     // The courier's nullable IsActive is read with GetValueOrDefault, so a null
                     // value shows as unchecked.
-                    chbCashierIsActive.Checked = CurrentCourier.IsActive.GetValueOrDefault();
+                    chbCourier.Checked = CurrentCourier.IsActive.GetValueOrDefault();
                     txtCourierCode.Text = CurrentCourier.CourierCode;
                     txtVehicleType.Text = CurrentCourier.VehicleType;
                     txtVehicleBrand.Text = CurrentCourier.VehicleBrand;
