@@ -28,7 +28,8 @@ namespace AccountingSystemUI.Receiption
         private void gridView1_ClipboardRowPasting(object sender, ClipboardRowPastingEventArgs e)
         {
             // The pasted row is only used when its full product code matches a known product.
-            // Otherwise the whole row is dropped.
+            // Otherwise the whole row is dropped. The grid pastes none itself: the row is added below.
+            e.Cancel = true;
             string productFullCode = e.Values?.FirstOrDefault(_ => _.Key == clmProductCode).Value?.ToString();
             if (string.IsNullOrEmpty(productFullCode))
                 return;
