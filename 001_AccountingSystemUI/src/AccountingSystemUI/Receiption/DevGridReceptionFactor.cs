@@ -170,9 +170,9 @@ namespace AccountingSystemUI.Receiption
                     AmountChange = false;
                 }
             }
-            else if (elementName.StartsWith(nameof(ReceptionFactorDisplayArticle.Fee)))
+            else if (elementName.StartsWith("Parameter"))
             {
-                // Every field whose name starts with "Fee" ends up here. The field name is passed
+                // Every field whose name starts with "Parameter" ends up here. The field name is passed
                 // on so the recalculation knows which parameter changed.
                 CommonMethods.CalculateRowParametersAndTotalPrice(CurrentRowItem, Parameters, elementName);
             }
