@@ -30,7 +30,7 @@ namespace BLL
             bool isChangeWarhouseChild, bool isChangeMeasurementUnitChild, bool isChangeProductGroupChild, bool isCascateCodingForSale,
             bool isCascateCodingForReturnFromSale, bool isCascateCodingForBuy, bool isCascateCodingForConsumption, bool isCascateCodingForCostAmountPricing, bool isCascateCodingForReturnFromBuy,
             long costPrice, long buyPrice, long consumerPrice, long salePrice, tblUser user, bool isChangeParametersChild, bool useParameterA, bool useParameterB,
-            bool useParameterC, bool useParameterD, bool useParameterE, decimal ParameterADefault, decimal ParameterBDefault, decimal ParameterCDefault, decimal ParameterDDefault, decimal ParameterEDefault, long? productTaxId, bool useCodingFromSetting, Guid? groupID = null, bool hasGuarantee = false, bool isService = false, Func<string, bool> askFunction = null, bool hasProductIndex = false, bool isChangePuroductIndexChild = false)
+            bool useParameterC, bool useParameterD, bool useParameterE, decimal ParameterADefault, decimal ParameterBDefault, decimal ParameterCDefault, decimal ParameterDDefault, decimal ParameterEDefault, long? productTaxId, bool useCodingFromSetting, Guid? groupID = null, bool hasGuarantee = false, bool isService = false, Func<string, bool> askFunction = null, bool hasProductIndex = false, bool isChangePuroductIndexChild = false, bool controlType = true)
         {
 
             var dataStructure = new ddl();
@@ -183,9 +183,9 @@ namespace BLL
             if (dataStructure.fullProductPath.Count() > 1)
                 _Errors.AddRange(CreateErrorForProductUsedInSubSystem(dataStructure._tblProductParent_New, _tblFinancialYear, _DB, false, false, false));
 
-            // Changing the main unit only adds a warning error when the product is already used in
-            // other subsystems, and that error still blocks the save below.
-            if ((dataStructure._tblProduct_Search_Old.MeasurementUnitOfProductID != measurementUnitOfProduct) && CreateErrorForProductUsedInSubSystem(dataStructure._tblProduct_Search_Old, _tblFinancialYear, _DB, false, false, true).Any())
+            // Changing the main unit only adds a warning error when controlType is set and the product
+            // is already used in other subsystems, and that error still blocks the save below.
+            if ((dataStructure._tblProduct_Search_Old.MeasurementUnitOfProductID != measurementUnitOfProduct) && CreateErrorForProductUsedInSubSystem(dataStructure._tblProduct_Search_Old, _tblFinancialYear, _DB, false, false, true).Any() && controlType)
                 _Errors.Add(new ErrorCode(EnumErrorCode.WarrningForNotAllowToChangeMeasurementBecuseHaveOrderOrBuy));
 
             if (dataStructure.groupID != null)

@@ -189,7 +189,8 @@ namespace AccountingSystemUI.Receiption
                                                                         ProductTypeId != ProductType.Product,
                                                                       message => Messages.Show.Question(message) == Messages.MessagesType.Yes,
                                                                       false,
-                                                                      false);
+                                                                      false,
+                                                                      controlType);
             // The user is consulted only when every returned entry is a warning. If any real error
             // is present, this block is skipped and the whole list goes to Error below.
             if (lst.Any(q => q.isWarrning) && !lst.Any(q => !q.isWarrning))
@@ -228,8 +229,8 @@ namespace AccountingSystemUI.Receiption
                 }
                     
                 // After all the individual warnings have passed, the user confirms the whole list
-                // once. On Yes, the update runs again with false, and its result becomes this
-                // call's result.
+                // once. On Yes, the update runs again with false, which passes over the checks
+                // that raised the warnings, and its result becomes this call's result.
                 if (Messages.Show.Question(lst, Messages.OperationType.Update) == Messages.MessagesType.Yes)
                 {
                     return Update(false);
