@@ -81,8 +81,8 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
         /// <summary>
         /// Fills the focused row from a product. In merge mode a non-complimentary product that
-        /// already sits on a row in its default unit only adds one to that row's amount. No row is
-        /// filled in that case.
+        /// already sits on a row in the unit asked for (its default unit when none is given) only
+        /// adds one to that row's amount. No row is filled in that case.
         /// </summary>
         public void SetFocusedRowProduct(tblProduct product, bool isComplimentary = false, decimal? amount = null, Guid? measurementId = null)
         {
@@ -91,10 +91,10 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
             if (AggrigateProductMode && !isComplimentary)
             {
-                // Rows are matched by object reference and by the product's default unit, so the
-                // same product in another unit gets its own row.
+                // Rows are matched by object reference and by the unit asked for (the product's
+                // default unit when none is given), so the same product in another unit gets its own row.
                 var rowItem = DataSource.FirstOrDefault(p =>
-                    p.Product == product && p.MeasurementId == product.MeasurementUnitOfProductID);
+                    p.Product == product && p.MeasurementId == (measurementId ?? product.MeasurementUnitOfProductID));
                 if (rowItem != null)
                 {
                     gridView1.FocusedRowHandle = gridView1.FindRow(rowItem);
