@@ -274,5 +274,24 @@ namespace AccountingSystemUI.Tests
                         "DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
                 }
         }
+
+        /// <summary>
+        /// The return's list of paid cheques (FrmShowChequePaymentListNew; no screen of this version opens it, the test gives it
+        /// the cheques): a cheque deleted in the list and the list cancelled leaves the caller's cheques as they were.
+        /// </summary>
+        [Fact]
+        public void ACancelledChequeListLeavesItsChequesAsTheyWere()
+        {
+            var cheques = new List<BLL.AuxClasses.ChequePaymentOperationArticleModel> { new BLL.AuxClasses.ChequePaymentOperationArticleModel { ID = Guid.NewGuid(), ChequePaymentNumber = 1 } };
+            using (var main = new FrmMain())
+            using (screens.Open<ReturnSaleFactor.FrmReturnSaleFactor>(main, ReturnSaleFactor.FrmReturnSaleFactor.Id))
+            using (var list = new ReturnSaleFactor.FrmShowChequePaymentListNew(cheques, null, null))
+            {
+                list.Show();
+                Assert.Null(Click(list, "btnDelete"));
+                Assert.Null(Click(list, "btnCancel"));
+            }
+            Assert.Single(cheques);
+        }
     }
 }

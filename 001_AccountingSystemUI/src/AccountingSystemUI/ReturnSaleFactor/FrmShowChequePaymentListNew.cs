@@ -22,9 +22,9 @@ namespace AccountingSystemUI.ReturnSaleFactor
             CustomerCoding = customerCoding;
             CustomerCostCenter = customerCostCenter;
             RemainedPrice = remainedPrice;
-            // The caller's list is kept, not copied, and the grid is bound to it. Edits here
-            // replace its rows, so the caller sees them even after Cancel.
-            LstChequePaymentArticle = lstChequePaymentArticle;
+            // The caller's list is copied and the grid is bound to the copy, so edits and deletes
+            // reach the caller only through ListArticles on Accept, and Cancel leaves its list as it was.
+            LstChequePaymentArticle = lstChequePaymentArticle.ToList();
         }
 
         public long RemainedPrice { get; set; }
