@@ -150,7 +150,7 @@ namespace AccountingSystemUI.SaleFactor
             //اگر انبار خالی بود اینجا پیدا میشود چک کردن
             if (!CurrentFactor.WareHouseID.HasValue || CurrentFactor.tblSaleFactorArticles.Any(item => item.WareHouseID == null))
             {
-                var wareHouse = BLL.WareHouse.First();
+                var wareHouse = BLL.WareHouse.FirstOrDefault();
                 if (!BLL.WareHouse.Any())
                 {
                     Messages.Show.Error(AccountingSystemUI.ResourceLanguages.MessageWords.ThereIsNoWarehousePleaseDefineTheWarehouse);

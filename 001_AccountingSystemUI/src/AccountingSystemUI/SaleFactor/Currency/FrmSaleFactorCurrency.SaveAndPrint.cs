@@ -58,7 +58,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
             {
                 if (CurrentFactor.tblSaleFactorArticles.Any(p => p.WareHouseID == null))
                 {
-                    var warehouse = WareHouse.First();
+                    var warehouse = WareHouse.FirstOrDefault();
 
                     if (!WareHouse.Any())
                     {

@@ -166,7 +166,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 
             if (CurrentFactor.WareHouseID == null || CurrentFactor.tblSaleFactorArticles.Any(p => p.WareHouseID == null))
             {
-                var defaultWarehouse = WareHouse.First();
+                var defaultWarehouse = WareHouse.FirstOrDefault();
                 if (!WareHouse.Any())
                 {
                     Messages.Show.Error(MessageWords.ThereIsNoWarehousePleaseDefineTheWarehouse);

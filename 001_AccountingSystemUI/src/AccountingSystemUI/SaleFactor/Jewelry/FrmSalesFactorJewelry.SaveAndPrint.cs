@@ -78,9 +78,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             if (!CurrentFactor.WareHouseID.HasValue ||
                 CurrentFactor.tblSaleFactorArticles.Any(p => !p.WareHouseID.HasValue || p.WareHouseID == Guid.Empty))
             {
-                // First() runs before the Any() check, so with no warehouses defined it throws
-                // before the message below can be shown.
-                tblWareHouse defaultWareHouse = WareHouse.First();
+                tblWareHouse defaultWareHouse = WareHouse.FirstOrDefault();
                 if (!WareHouse.Any())
                 {
                     Messages.MessagesType result = Messages.Show.Error(MessageWords.ThereIsNoWarehousePleaseDefineTheWarehouse, SaleWords.FrmSaleFactorSimple_SendTheFactorOf);

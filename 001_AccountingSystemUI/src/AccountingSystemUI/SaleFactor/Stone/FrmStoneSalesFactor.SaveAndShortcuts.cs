@@ -183,9 +183,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             if (!this.CurrentFactor.WareHouseID.HasValue && (CurrentFactor.tblSaleFactorArticles.Any(p =>
                     p.tblProduct != null && p.tblProduct.IsService == false)))
             {
-                // First() throws when no warehouse exists, so the empty-warehouse message below is
-                // reached only when one exists.
-                var model = BLL.WareHouse.First();
+                var model = BLL.WareHouse.FirstOrDefault();
                 if (!BLL.WareHouse.Any())
                 {
                     Messages.Show.Error(MessageWords.ThereIsNoWarehousePleaseDefineTheWarehouse, Global.TitleRecordSaving);
