@@ -42,16 +42,20 @@ namespace AccountingSystemUI.ImportFromOther.VelmeLor
         #region Method
         /// <summary>
         /// Checks the login to the bookstore platform using the stored connection key. A failed
-        /// login shows an error dialog to the user.
+        /// login closes the wait form, shows an error dialog to the user and returns false.
         /// </summary>
         private async Task<bool> TestConnection()
         {
             bool result = await ImportFromVelmeLor.Loggedin(UserSettings.VelmeLorConnectionKey);
 
             if (!result)
+            {
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
                 Messages.Show.Error("اتصال با نرم افزار اریا بوک", "هشدار");
+            }
 
-            return true;
+            return result;
         }
         /// <summary>
         /// Disabling the whole tile control blocks every action at once. Each click handler checks
