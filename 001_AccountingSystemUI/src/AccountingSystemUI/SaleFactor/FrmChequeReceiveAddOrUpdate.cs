@@ -23,12 +23,13 @@ namespace AccountingSystemUI.SaleFactor
             get { return _isEditMode; }
             set
             {
-                // Setting true loads CurrentRow into the controls and changes the caption, so
-                // CurrentRow must already be assigned.
+                // Setting true loads CurrentRow into the controls when there is one (the first
+                // constructor has none) and changes the caption, so CurrentRow is assigned first.
                 _isEditMode = value;
                 if (value)
                 {
-                    this.LoadinToControls(CurrentRow);
+                    if (CurrentRow != null)
+                        this.LoadinToControls(CurrentRow);
                     this.Text = CommonMessages.ChequeReceivedEdit;
                 }
             }
