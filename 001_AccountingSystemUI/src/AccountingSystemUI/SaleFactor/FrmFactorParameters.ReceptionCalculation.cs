@@ -66,7 +66,8 @@
                          if (isSelected)
                          {
                              // Both branches write the same fields. The percent is stored negated
-                             // for a decremental parameter, so a 5% discount is kept as -5.
+                             // for a decremental parameter, so a 5% discount is kept as -5: the
+                             // configured one with no edit, the user's one after an edit.
                              if (!isChangedParameterPercentField)
                              {
                                  // The cast to long drops any fraction still left after the
@@ -77,7 +78,10 @@
                              else
                              {
                                  currentFactor.ParameterA = (long)CommonMethods.CalcByRoundingMethod(parameterValue, _parameters.FactorParameterA.RoundingMethod);
-                                 currentFactor.ParameterAPercent = _parameters.FactorParameterA.ParametersActionID == BLLCommon.ParametersAction.Decremental ? _parameters.FactorParameterA.Value * -1 : _parameters.FactorParameterA.Value;
+                                 // The user edited the percent: it is derived again from the rounded
+                                 // amount over this pass's base, so the two stored forms agree.
+                                 var percent = baseAmount != 0 ? (Math.Abs(currentFactor.ParameterA.Value) / baseAmount) * mor : 0;
+                                 currentFactor.ParameterAPercent = _parameters.FactorParameterA.ParametersActionID == BLLCommon.ParametersAction.Decremental ? percent * -1 : percent;
                              }
                          }
                          else
