@@ -207,7 +207,7 @@ namespace AccountingSystemUI.SaleFactor
                         }
                         else
                         {
-                            BLL.SaleFactor.UpdateNumber(factor.FactorDate, _resetFactorNumberByDate, deleteNumberFrom);
+                            BLL.SaleFactor.UpdateNumber(factor.FactorDate, _resetFactorNumberByDate, 1);
                         }
                         var currentOpenFactor = gridView_OpenFactors.GetFocusedRow() as OpenFactorDisplay;
                         if (currentOpenFactor != null)
