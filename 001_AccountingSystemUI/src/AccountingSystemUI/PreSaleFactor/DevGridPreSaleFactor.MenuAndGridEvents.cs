@@ -222,6 +222,8 @@ namespace AccountingSystemUI.PreSaleFactor
 
         private void gridView1_ClipboardRowPasting(object sender, ClipboardRowPastingEventArgs e)
         {
+            // The grid appends none of the pasted rows itself: a row is added below.
+            e.Cancel = true;
             // A pasted row is matched by its barcode column value against FullProductCode. If that
             // value is empty or matches no product, the row is ignored and no grid row is added.
             string productFullCode = e.Values?.FirstOrDefault(kvp => kvp.Key == clmProductBarcode).Value?.ToString();

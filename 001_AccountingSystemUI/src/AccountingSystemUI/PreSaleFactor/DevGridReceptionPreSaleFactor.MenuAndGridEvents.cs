@@ -317,6 +317,8 @@ namespace AccountingSystemUI.PreSaleFactor
 
         private void gridView1_ClipboardRowPasting(object sender, ClipboardRowPastingEventArgs e)
         {
+            // The grid appends none of the pasted rows itself: a row is added below.
+            e.Cancel = true;
             // Only a pasted row with a known product code gets added; a missing code or an unknown
             // product drops the row without notice.
             string productFullCode = e.Values?.FirstOrDefault(p => p.Key == clmProductCode).Value?.ToString();

@@ -60,6 +60,8 @@ namespace AccountingSystemUI.SaleFactor.Currency
         /// <summary>A pasted line becomes a new row of the product whose full code it holds; a line with no known product adds none.</summary>
         private void gridView1_ClipboardRowPasting(object sender, ClipboardRowPastingEventArgs e)
         {
+            // The grid appends none of the pasted rows itself: a row is added below.
+            e.Cancel = true;
             var productFullCode = e?.Values?.FirstOrDefault(p => p.Key == clmProductCode || p.Key == clmProductBarcode || p.Key == clmProductName).Value?.ToString();
             if (string.IsNullOrEmpty(productFullCode))
                 return;

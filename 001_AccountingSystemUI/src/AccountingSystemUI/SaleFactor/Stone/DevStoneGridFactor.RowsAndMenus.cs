@@ -572,6 +572,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
         private void gridView1_ClipboardRowPasting(object sender, ClipboardRowPastingEventArgs e)
         {
+            // The grid appends none of the pasted rows itself: a row is added below.
+            e.Cancel = true;
 
             // The first value coming from any product identification column is taken. Whichever
             // column it came from, its text is matched against FullProductCode.

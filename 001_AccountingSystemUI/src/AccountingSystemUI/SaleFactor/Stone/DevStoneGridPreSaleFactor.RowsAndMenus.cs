@@ -364,6 +364,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
         /// </summary>
         private void gridView1_ClipboardRowPasting(object sender, ClipboardRowPastingEventArgs e)
         {
+            // The grid appends none of the pasted rows itself: a row is added below.
+            e.Cancel = true;
             var productFullCode = e.Values?.FirstOrDefault(p => p.Key == clmProductCode).Value?.ToString();
             if (string.IsNullOrEmpty(productFullCode)) return;
 
