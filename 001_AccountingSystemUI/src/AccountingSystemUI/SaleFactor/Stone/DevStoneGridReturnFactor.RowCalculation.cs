@@ -298,11 +298,11 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                 if (roundingMethod == 0)
                 {
-                    paramValue = Math.Floor(paramValue.Value);
+                    result = Math.Floor(result);
                 }
                 if (roundingMethod == 1)
                 {
-                    paramValue = Math.Round(result, roundingMethodCount);
+                    result = Math.Round(result, roundingMethodCount);
                 }
 
                 paramValue = Math.Round(result, roundingMethodCount, MidpointRounding.AwayFromZero);
