@@ -91,9 +91,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                     break;
                 case "ProductCode":
-                    // This compares the typed code with ProductIndexName, not ProductCode, so an
-                    // unchanged code still triggers a lookup unless the two happen to match.
-                    if (gridView1.ActiveEditor.Text.Equals(CurrentRowItem.ProductIndexName))
+                    // Text unchanged from the current code: skip the lookup and move on.
+                    if (gridView1.ActiveEditor.Text.Equals(CurrentRowItem.ProductCode))
                     {
                         ChangeColumnFocus(FactorColumnEnum.ProductIndexName);
                         break;
