@@ -125,9 +125,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
         /// </summary>
         private void LoadCurrentEntityByControls()
         {
-            // The amount is stored as an int parsed from the box text, so whatever ToCurency
-            // writes into the box on load is read back through To<int> here.
-            SalePreFactorCost.Price = txtPrice.Text.To<int>();
+            // The amount is stored as a long parsed from the box text, so whatever ToCurency
+            // writes into the box on load is read back through To<long> here.
+            SalePreFactorCost.Price = txtPrice.Text.To<long>();
             SalePreFactorCost.Name = txtName.Text;
             SalePreFactorCost.Description = txtDescription.Text;
             // The foreign key and the navigation reference are both set so they point to the same
