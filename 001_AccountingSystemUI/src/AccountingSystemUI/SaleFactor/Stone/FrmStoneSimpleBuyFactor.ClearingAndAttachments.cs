@@ -434,7 +434,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
             CurrentFactor.ProductValueReceiptParameters.AddRange(selectedParams);
 
-            gridFactor1.AddRows(selectedFactor.ProductValueReceiptArticles);
+            gridFactor1.AddRows(selectedArticles);
 
             // The supplier is set from the factor only when some article has a positive
             // ParametersPercent.
