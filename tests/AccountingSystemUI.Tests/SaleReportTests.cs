@@ -427,7 +427,7 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// The lists of the warehouse receipts (FrmProductOrderHeaderListReport, from its menu ids): the buy receipt by its
-        /// quantity and by its value, each with its supplier and warehouse; the value list opens the receipt's buy invoice.
+        /// quantity (no amount) and by its value, each with its supplier and warehouse; the value list opens the receipt's buy invoice.
         /// </summary>
         [Fact]
         public void TheReceiptListsShowTheBuyReceiptByQuantityAndValue()
@@ -436,8 +436,8 @@ namespace AccountingSystemUI.Tests
             {
                 Record(main);
                 using (var report = screens.Open<WarehouseUI.FrmProductOrderHeaderListReport>(main, WarehouseUI.FrmProductOrderHeaderListReport.idProductValueBuy))
-                    Assert.Equal(new[] { (10m, "Reza Karimi", "انبار") }, Search<WarehouseUI.GridInfoProductOrderHeaderListReport>(report)
-                        .Select(r => (r.SumOrderQuantity, r.Supplier, r.WareHouseName.Trim(' ', '_'))));
+                    Assert.Equal(new[] { (10m, 0m, "Reza Karimi", "انبار") }, Search<WarehouseUI.GridInfoProductOrderHeaderListReport>(report)
+                        .Select(r => (r.SumOrderQuantity, r.Sum_TotalStimate, r.Supplier, r.WareHouseName.Trim(' ', '_'))));
                 using (var report = screens.Open<WarehouseUI.FrmProductOrderHeaderListReport>(main, WarehouseUI.FrmProductOrderHeaderListReport.idProductValueBuyRial))
                 {
                     var row = Assert.Single(Search<WarehouseUI.GridInfoProductOrderHeaderListReport>(report));

@@ -36,24 +36,24 @@ namespace WarehouseUI
         }
         public GridInfoProductOrderHeaderListReport(tblProductValueReceipt inp, decimal sumBefore, bool isRial = false)
         {
+            // Set before the TbProductValueReceipt setter runs, since that setter reads it to
+            // decide whether CostAmount is summed. The same ordering applies to the two return
+            // constructors below.
+            this.isRial = isRial;
             TbProductValueReceipt = inp;
             SumResult = sumBefore;
-            // This is set after the TbProductValueReceipt setter has already run, so that setter
-            // always sees the field's initial value true and sums CostAmount no matter what the
-            // caller passed. The same ordering applies to the two return constructors below.
-            this.isRial = isRial;
         }
         public GridInfoProductOrderHeaderListReport(tblProductValueReturn inp, decimal sumBefore = 0, bool isRial = false)
         {
+            this.isRial = isRial;
             TbProductValueReturn = inp;
             SumResult = sumBefore;
-            this.isRial = isRial;
         }
         public GridInfoProductOrderHeaderListReport(tblProductValueReturnFromSale inp, decimal sumBefore, bool isRial = false)
         {
+            this.isRial = isRial;
             TbProductValueReturnFromSale = inp;
             SumResult = sumBefore;
-            this.isRial = isRial;
         }
 
         /// <summary>
