@@ -86,6 +86,8 @@ namespace SaleUI
                 this.Text = SaleWords.FrmCommissionInsertOrUpdat_EditCommission;
                 txtName.Text = CurrentTable.Name;
                 txtCode.Text = CurrentTable.Code;
+                chbIsActive.Checked = CurrentTable.IsActive;
+                txtDes.Text = CurrentTable.Description;
                 // The condition articles loaded here are passed back unchanged on save unless the
                 // conditions dialog replaces them.
                 ListSaleCommissionConditionArticles = CurrentTable.tblSaleCommissionConditionArticles.ToList();
