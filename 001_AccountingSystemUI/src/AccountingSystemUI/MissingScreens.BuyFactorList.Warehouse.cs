@@ -1,9 +1,9 @@
-// A screen the factor pickers name whose file exists in no part, as a shell in the manner of MissingScreens.cs.
+// A screen the buy-factor picker names whose file exists in no part, as a shell in the manner of MissingScreens.cs.
 using AccountingSystemUI;
 
 namespace WarehouseUI
 {
-    /// <summary>The list of buy factors the factor pickers open to choose one (SaleUI.SelectFactor, SelectBuyFactor).</summary>
+    /// <summary>The list of buy factors the buy-factor picker (SelectBuyFactor) opens to choose one.</summary>
     public class FrmBuyFactorListPanel : MissingScreen
     {
         public FrmBuyFactorListPanel(System.Collections.Generic.List<GridInfoProductOrderHeaderListReport> rows) { }

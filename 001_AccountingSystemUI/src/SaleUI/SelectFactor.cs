@@ -176,11 +176,7 @@ namespace SaleUI
                 }
                 else
                 {
-                    // For Buy and ReturnFromBuy, the single selection is read from listFrm, not
-                    // from frm. listFrm wraps every receipt of the current financial year, each
-                    // with 0m and true.
-                    WarehouseUI.FrmBuyFactorListPanel listFrm = new WarehouseUI.FrmBuyFactorListPanel(BLL.ProductValueReceipt.Select(AccountingSystemUI.CommonMethods.CurrentFinancialYear).Select(T => new WarehouseUI.GridInfoProductOrderHeaderListReport(T, 0m, true)).ToList());
-
+                    // Every type's single selection is read from the dialog the user confirmed.
                     switch (FactorType)
                     {
                         case FactorType.Sale:
@@ -190,10 +186,10 @@ namespace SaleUI
                             SelectedValue = frm.SelectedFactorReturnFromSale;
                             break;
                         case FactorType.Buy:
-                            SelectedValue = listFrm.SelectedItem.TbProductValueReceipt;
+                            SelectedValue = frm.SelectedBuyFactor;
                             break;
                         case FactorType.ReturnFromBuy:
-                            SelectedValue = listFrm.SelectedItem.TbProductValueReturn;
+                            SelectedValue = frm.SelectedFactorReturnFromBuy;
                             break;
                     }
                 }
