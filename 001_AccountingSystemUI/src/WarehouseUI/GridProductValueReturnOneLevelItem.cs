@@ -427,9 +427,9 @@ namespace WarehouseUI
         public long AvarezAndMaliatOrignal => (AvarezOrignal + MaliatOrginal);
         public string NetTotalPriceWithTakhfif => NetTotalPriceWithTakhfifOrginal.ToString().ToCurency();
         /// <summary>
-        /// Impure total plus discount. For example, 10000 + 500 = 10500.
+        /// Net total plus discount. For example, 10000 + 500 = 10500.
         /// </summary>
-        public decimal NetTotalPriceWithTakhfifOrginal => (ImpureTotalPrice + TakhfifOriginal);
+        public decimal NetTotalPriceWithTakhfifOrginal => (NetTotalPrice + TakhfifOriginal);
         public string TotalPriceWithTakhfif => TotalPriceWithTakhfifOrginal.ToString().ToCurency();
         /// <summary>
         /// Net total plus discount.
