@@ -11,22 +11,22 @@ namespace SaleUI
 
         }
 
-        public int StartDateOrginal { get; private set; }
-        public string StartDate { get; private set; }
+        public int StartDateOrginal { get; set; }
+        public string StartDate { get; set; }
 
 
-        public int EndDateOrginal { get; private set; }
-        public string EndDate { get; private set; }
+        public int EndDateOrginal { get; set; }
+        public string EndDate { get; set; }
 
 
-        public string ProductBuyerCode { get; private set; }
+        public string ProductBuyerCode { get; set; }
 
-        public string ProductBuyerFullName { get; private set; }
+        public string ProductBuyerFullName { get; set; }
 
 
-        public string WareHouseName { get; private set; }
+        public string WareHouseName { get; set; }
 
-        public long WareHouseCode { get; private set; }
+        public long WareHouseCode { get; set; }
 
 
         public string ProductName { get; set; }
