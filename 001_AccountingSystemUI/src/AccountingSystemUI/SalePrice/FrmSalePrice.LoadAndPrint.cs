@@ -62,9 +62,7 @@ namespace AccountingSystemUI.SalePrice
             cmbEffect.SelectedIndex = salePrice.IsIncrement ? 0 : 1;
             cmbEffectForWholesale.SelectedIndex = salePrice.IsIncrementWholesale ? 0 : 1;
             cmbPercentOrAmount.SelectedIndex = salePrice.PercentOrAmount ? 0 : 1;
-            // Both the retail and the wholesale flag set cmbPercentOrAmount, so after this line
-            // the combo shows the wholesale flag.
-            cmbPercentOrAmount.SelectedIndex = salePrice.PercentOrAmountWholesale ? 0 : 1;
+            cmbPercentOrAmountWholesale.SelectedIndex = salePrice.PercentOrAmountWholesale ? 0 : 1;
             txtValue.Text = salePrice.Value.ToString();
             txtValueForWholesale.Text = salePrice.ValueWholesale.ToString();
             txtCreateDate.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt64(salePrice.CreatedDate);
