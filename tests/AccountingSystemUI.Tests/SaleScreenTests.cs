@@ -198,8 +198,9 @@ namespace AccountingSystemUI.Tests
                 }
         }
         /// <summary>
-        /// A price list made on the price list screen from its menu id (the pen at 2,000 for every buyer) is saved with its row,
-        /// and a pre-invoice of the buyer, whose settings take a product's price from the price lists, prices the pen by it.
+        /// A price list made on the price list screen from its menu id (the pen at 2,000 for every buyer) is refused with no row
+        /// number, then saved with its row, and a pre-invoice of the buyer, whose settings take a product's price from the price
+        /// lists, prices the pen by it.
         /// </summary>
         [Fact]
         public void APriceListIsSavedAndPricesTheProductOnAPreInvoice()
@@ -211,6 +212,8 @@ namespace AccountingSystemUI.Tests
                     using (var screen = sale.Open<SalePrice.FrmSalePrice>(main, SalePrice.FrmSalePrice.Id))
                     {
                         Assert.Null(Click(screen, "btnNew"));
+                        Assert.Equal(BLL.EnumList.EditModel.New, screen.EditMode);
+                        Assert.Equal("لطفا فیلدهای ضروری را تکمیل نمایید", Click(screen, "btnEdit"));
                         Assert.Equal(BLL.EnumList.EditModel.New, screen.EditMode);
                         Field<FixNumberHandler>(screen, "fixNumberHandler1").FixNumber = "1";
                         Field<Control>(screen, "txtName").Text = "بهار";

@@ -376,6 +376,8 @@ namespace AccountingSystemUI.SalePrice
             validateObjects.AddControlToValidate(fixNumberHandler1,ResourceLanguages.BuyWords.FrmSalePrice_NumberRow);
            if(chbAllProductBuyer.Checked == false)
            validateObjects.AddControlToValidate(selectCustomer1, ResourceLanguages.BuyWords.FrmSalePrice_Customer);
+            if (!validateObjects.Validate())
+                return;
 
             // Saving is refused when the grid has no pricing rows.
             if (devGridSalePrice1.GridEx.RowCount == 0)
@@ -388,6 +390,8 @@ namespace AccountingSystemUI.SalePrice
             bool input,input2;
             input = devGridSalePrice1.GridEx.PricingInputIsCorrect();
             input2 = devGridSalePrice1.GridEx2.PricingInputIsCorrect();
+            if (!input || !input2)
+                return;
             #endregion
 
             #region New

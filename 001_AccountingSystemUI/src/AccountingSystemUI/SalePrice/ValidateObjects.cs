@@ -9,5 +9,26 @@ namespace AccountingSystemUI.SalePrice
         private readonly List<KeyValuePair<Control, string>> _controls = new List<KeyValuePair<Control, string>>();
 
         public void AddControlToValidate(Control control, string caption) => _controls.Add(new KeyValuePair<Control, string>(control, caption));
+
+        /// <summary>
+        /// True when every named control holds a value (a number typed, a picker's choice); else the first empty one is
+        /// focused, the user is asked to fill it (its caption the message's title), and false.
+        /// </summary>
+        public bool Validate()
+        {
+            foreach (var item in _controls)
+            {
+                bool empty = item.Key is FixNumberHandler number ? string.IsNullOrWhiteSpace(number.FixNumber)
+                    : item.Key is SelectControl picker ? picker.SelectedValue == null && (picker.SelectValues == null || picker.SelectValues.Count == 0)
+                    : string.IsNullOrWhiteSpace(item.Key.Text);
+                if (empty)
+                {
+                    item.Key.Focus();
+                    Messages.Show.Warning("لطفا فیلدهای ضروری را تکمیل نمایید", item.Value);
+                    return false;
+                }
+            }
+            return true;
+        }
     }
 }
