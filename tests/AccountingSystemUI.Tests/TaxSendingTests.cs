@@ -123,6 +123,15 @@ namespace AccountingSystemUI.Tests
                         Assert.Equal((int?)InvoiceSentState.Ok, db.tblSaleFactors.Single().InvoiceSentState);
                     form.Close();
 
+                    // The sale invoices' send screen lists it with its state.
+                    using (var sales = new FrmTaxCollectSendInvoiceReport(TaxCollectSendInvoiceReportFormType.Sale))
+                    {
+                        sales.Show();
+                        Assert.Empty(Messages(() => Click(sales, "btnSearch")));
+                        var saleRow = (FactorTaxCollectDetailModel)Field<DevExpress.XtraGrid.Views.Grid.GridView>(sales, "gridView1").GetRow(0);
+                        Assert.Equal((invoice.ID, 3000L, InvoiceSentState.Ok), (saleRow.FactorID.Value, saleRow.CostAmount, saleRow.InvoiceSentState.Value));
+                    }
+
                     // A pen comes back: its return, saved with its invoice type and pattern (the return screen's tax information),
                     // is listed on the return invoices' send screen.
                     var back = new tblSaleFactorReturnFromSale

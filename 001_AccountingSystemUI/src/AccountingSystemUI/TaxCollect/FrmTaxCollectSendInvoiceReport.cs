@@ -321,7 +321,21 @@ namespace AccountingSystemUI.TaxCollect
                 splashScreenManager1.ShowWaitForm();
             switch (invoiceFormType)
             {
-
+                case BLLCommon.EnumList.TaxCollectSendInvoiceReportFormType.Sale:
+                    // The sale invoices with no guarantee grouping or substitute data, as their send passes them.
+                    using (var scope = DB.AutoFacContainer.BeginLifetimeScope())
+                    using (var taxCollectService = scope.Resolve<ITaxCollectService>())
+                        hGrid1.DataSource = taxCollectService.GetFactorsTaxDetails(false, false,
+                            pdtFromDate.Value.ToShortDateInt(),
+                            pdtToDate.Value.ToShortDateInt(),
+                            cmbInvoiceState.EditValue != null && cmbInvoiceState.EditValue.ToString() != "-1" ? (InvoiceSentState?)cmbInvoiceState.EditValue : null,
+                            ((List<object>)cmbTaxParameters.EditValue).Cast<Guid>().ToList(),
+                            ((List<object>)cmbDiscountParameters.EditValue).Cast<Guid>().ToList(),
+                            (Guid?)cmbOtherTaxAndToll.EditValue, (Guid?)cmbOtherLegallFundsParameter.EditValue,
+                            GuaranteeInvoiceGroupType.None, new List<Guid>(), null,
+                            PieceGroupType.None, WageGroupType.None, ExternalGroupType.None, null,
+                            null, null, null, null, null, null, null, null, null);
+                    break;
                 case BLLCommon.EnumList.TaxCollectSendInvoiceReportFormType.ReturnSale:
                     hGrid1.DataSource = NewReturnSaleFactor.GetReturnFactorsWithTaxCollectDetails
                         (
