@@ -295,7 +295,7 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// A return against a sale invoice: on the return screen its sale factor and rows are picked, one of its two pens is
-        /// given back, and the return is saved tied to the invoice.
+        /// given back, its settlement marked as by other means, and the return is saved tied to the invoice with that mark.
         /// </summary>
         [Fact]
         public void AReturnIsMadeAgainstASaleInvoice()
@@ -324,11 +324,12 @@ namespace AccountingSystemUI.Tests
                         }));
                         var grid = Field<ReturnSaleFactor.DevGridReturnFactor>(screen, "gridFactor1");
                         Assert.Null(Run(() => grid.CurrentRowItem.Amount = 1));
+                        Field<AccountingUserControl.SelectClearingMode>(screen, "selectClearingMode1").ClearingByOther = true;
                         Assert.Null(Click(screen, "btnEdit"));
                     }
                     var giveBack = db.tblSaleFactorReturnFromSales.Single();
                     var line = giveBack.tblSaleFactorReturnFromSaleArticles.Single();
-                    Assert.Equal((invoice.ID, database.Ali.ID), (giveBack.SaleFactorID.Value, giveBack.ProductBuyerID));
+                    Assert.Equal((invoice.ID, database.Ali.ID, true), (giveBack.SaleFactorID.Value, giveBack.ProductBuyerID, giveBack.IsClearingByOther));
                     Assert.Equal((database.Pen.ID, 1m, 1500L), (line.ProductID, line.OrderQuantity, line.CostAmount));
                 }
                 finally

@@ -97,6 +97,7 @@ namespace AccountingUserControl
                    new Clearing() { Title = "حواله به قصد تسویه"    , Name = "Pr_ClearingBybank"  , Value = 4 },
                    new Clearing() { Title = "چک صیادی به قصد تسویه", Name = "Pr_ClearingByCheck" , Value = 3 },
                    new Clearing() { Title = "بارتی به قصد تسویه"    , Name = "Pr_ClearingByBarte" , Value = 5 },
+                   new Clearing() { Title = "سایر به قصد تسویه"     , Name = "Pr_ClearingByOther" , Value = 9 },
             };
         #endregion
     }
