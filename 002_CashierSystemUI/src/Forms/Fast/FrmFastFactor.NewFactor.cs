@@ -58,13 +58,13 @@ namespace CashierSystemUI.Forms.Fast
         }
         private async Task PrepareNewFactor()
         {
-            // This is set before CheckAndSaveAsTemp, which copies this id into _currentFactor, so
-            // the invoice saved here takes the branch's default buyer.
-            subscriberTouchUC.ProductBuyerId = CurrentState.Branch.ProductBuyerID;
             // A new invoice is prepared only if the open one was saved; on failure the screen is
             // left unchanged.
             if (await CheckAndSaveAsTemp())
             {
+                    // Set after CheckAndSaveAsTemp, which copies this id into _currentFactor, so the
+                    // invoice saved there keeps the buyer chosen on it.
+                    subscriberTouchUC.ProductBuyerId = CurrentState.Branch.ProductBuyerID;
                     // ModifiedDateTime comes from the server clock, while FactorDate uses the
                     // session's CurrentDate.
                     var date = await DateTimeService.GetServerDateTime();

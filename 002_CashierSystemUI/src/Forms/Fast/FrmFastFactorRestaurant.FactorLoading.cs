@@ -64,11 +64,12 @@ namespace CashierSystemUI.Forms.Fast
 
         private async Task PrepareNewFactor()
         {
-            subscriberTouchUC.ProductBuyerId = CurrentState.Branch.ProductBuyerID;
-
             // A new invoice is only built once the current one has been saved as temporary.
             if (await SaveAsTempIfNotSaved())
             {
+                // Set after the save, which copies this id onto the current invoice, so that invoice
+                // keeps the buyer chosen on it.
+                subscriberTouchUC.ProductBuyerId = CurrentState.Branch.ProductBuyerID;
                 await FillOpenFactorsList(false, _currentFactor?.ID ?? Guid.Empty);
 
                 long newModifiedDate = await DateTimeService.GetServerDateTime();
