@@ -167,9 +167,9 @@ public partial class FrmFactorRestaurant : HForm, IFactorForm
         // control updates through Invoke when InvokeRequired.
         await Task.WhenAll(new List<Task>
         {
-            Task.Factory.StartNew<Task>(FillProductList),
-            Task.Factory.StartNew<Task>(FillStaticParameters),
-            Task.Factory.StartNew<Task>(FillCourier),
+            Task.Factory.StartNew<Task>(FillProductList).Unwrap(),
+            Task.Factory.StartNew<Task>(FillStaticParameters).Unwrap(),
+            Task.Factory.StartNew<Task>(FillCourier).Unwrap(),
             Task.Factory.StartNew(FillTagsList),
             Task.Factory.StartNew(FillPrintPopup)
         }.ToArray());

@@ -256,12 +256,12 @@ namespace CashierSystemUI.Forms.Fast
 
             await System.Threading.Tasks.Task.WhenAll(new List<System.Threading.Tasks.Task>()
             {
-                Task.Factory.StartNew(FillProductList),
-                Task.Factory.StartNew(FillStaticParameters),
-                Task.Factory.StartNew(GetCouriers),
+                Task.Factory.StartNew(FillProductList).Unwrap(),
+                Task.Factory.StartNew(FillStaticParameters).Unwrap(),
+                Task.Factory.StartNew(GetCouriers).Unwrap(),
                 Task.Factory.StartNew(FillTagsList),
                 Task.Factory.StartNew(FillPrintPopup),
-                Task.Factory.StartNew(LoadClearingMenu),
+                Task.Factory.StartNew(LoadClearingMenu).Unwrap(),
             }.ToArray());
 
             // Runs after the lists are filled, since loading the last factor may depend on them.

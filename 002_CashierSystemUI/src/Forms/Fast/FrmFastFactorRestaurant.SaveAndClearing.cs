@@ -163,7 +163,7 @@ namespace CashierSystemUI.Forms.Fast
             }
         }
 
-        private async void LoadClearingMenu()
+        private async Task LoadClearingMenu()
         {
             var dxMenu = new DXPopupMenu { MenuViewType = MenuViewType.Menu };
 
