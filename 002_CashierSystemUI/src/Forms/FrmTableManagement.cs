@@ -75,35 +75,46 @@ namespace CashierSystemUI.Forms
         {
             splashScreenManager1.ShowWaitForm();
 
-            var inUseTables = _saleFactorService.GetAllInUseTables();
-            var tblSubGroups = new List<TableInfoDisplay>();
-            foreach (var table in inUseTables)
+            try
             {
+                var inUseTables = _saleFactorService.GetAllInUseTables();
+                var tblSubGroups = new List<TableInfoDisplay>();
+                foreach (var table in inUseTables)
                 {
-                    // One awaited query per occupied table, run one after another, so load time
-                    // grows with the number of occupied tables.
-                    var tempFactor = await _saleFactorService.GetLastTempFactorByTableAsync(table.ID);
-                    var factor = tempFactor;
-                    // An occupied table with no temporary factor gets no tile in the lower grid.
-                    if (factor != null)
                     {
-                        // Missing subscriber parts become empty strings, so a factor without a
-                        // subscriber shows just two spaces; otherwise it reads like "First Last
-                        // 17".
-                        string subscriber = factor.Subscriber?.FirstName + " " + factor.Subscriber?.LastName +
-                                            " " + factor.Subscriber?.SubscriberCode;
+                        // One awaited query per occupied table, run one after another, so load time
+                        // grows with the number of occupied tables.
+                        var tempFactor = await _saleFactorService.GetLastTempFactorByTableAsync(table.ID);
+                        var factor = tempFactor;
+                        // An occupied table with no temporary factor gets no tile in the lower grid.
+                        if (factor != null)
+                        {
+                            // Missing subscriber parts become empty strings, so a factor without a
+                            // subscriber shows just two spaces; otherwise it reads like "First Last
+                            // 17".
+                            string subscriber = factor.Subscriber?.FirstName + " " + factor.Subscriber?.LastName +
+                                                " " + factor.Subscriber?.SubscriberCode;
 
-                        tblSubGroups.Add(new TableInfoDisplay(title: table.Title, factorId: factor.ID,
-                            factorNumber: factor.FactorNumber, subscriberName: subscriber,
-                            factorPrice: factor.CostAmountWithUsingParameters, saloon: table.SaloonInfo,
-                            capacity: table.Capacity));
+                            tblSubGroups.Add(new TableInfoDisplay(title: table.Title, factorId: factor.ID,
+                                factorNumber: factor.FactorNumber, subscriberName: subscriber,
+                                factorPrice: factor.CostAmountWithUsingParameters, saloon: table.SaloonInfo,
+                                capacity: table.Capacity));
+                        }
                     }
                 }
-            }
 
-            grid_Table.DataSource = tblSubGroups;
-            FillTableList();
-            splashScreenManager1.CloseWaitForm();
+                grid_Table.DataSource = tblSubGroups;
+                FillTableList();
+            }
+            catch (Exception ex)
+            {
+                // On failure the error is logged and the previously bound lists stay on screen.
+                CommonUtilities.Tools.Logger.CreateLog("FillGrid", ex);
+            }
+            finally
+            {
+                splashScreenManager1.CloseWaitForm();
+            }
         }
         /// <summary>
         /// Rebinds only the all-tables grid, with saloon and capacity prefixed by a label.
