@@ -91,8 +91,8 @@ namespace Resource.CommonClass
             {
                 case ContentAlignment.BottomCenter:
                     {
-                        stringFormat.Alignment = StringAlignment.Far;
-                        stringFormat.LineAlignment = StringAlignment.Center;
+                        stringFormat.Alignment = StringAlignment.Center;
+                        stringFormat.LineAlignment = StringAlignment.Far;
                     }
                     break;
                 case ContentAlignment.BottomRight:
@@ -103,14 +103,14 @@ namespace Resource.CommonClass
                     break;
                 case ContentAlignment.MiddleRight:
                     {
-                        stringFormat.Alignment = StringAlignment.Center;
-                        stringFormat.LineAlignment = StringAlignment.Far;
+                        stringFormat.Alignment = StringAlignment.Far;
+                        stringFormat.LineAlignment = StringAlignment.Center;
                     }
                     break;
                 case ContentAlignment.BottomLeft:
                     {
-                        stringFormat.Alignment = StringAlignment.Far;
-                        stringFormat.LineAlignment = StringAlignment.Near;
+                        stringFormat.Alignment = StringAlignment.Near;
+                        stringFormat.LineAlignment = StringAlignment.Far;
                     }
                     break;
                 case ContentAlignment.TopLeft:
@@ -121,20 +121,20 @@ namespace Resource.CommonClass
                     break;
                 case ContentAlignment.TopCenter:
                     {
-                        stringFormat.Alignment = StringAlignment.Near;
-                        stringFormat.LineAlignment = StringAlignment.Center;
+                        stringFormat.Alignment = StringAlignment.Center;
+                        stringFormat.LineAlignment = StringAlignment.Near;
                     }
                     break;
                 case ContentAlignment.TopRight:
                     {
-                        stringFormat.Alignment = StringAlignment.Near;
-                        stringFormat.LineAlignment = StringAlignment.Far;
+                        stringFormat.Alignment = StringAlignment.Far;
+                        stringFormat.LineAlignment = StringAlignment.Near;
                     }
                     break;
                 case ContentAlignment.MiddleLeft:
                     {
-                        stringFormat.Alignment = StringAlignment.Center;
-                        stringFormat.LineAlignment = StringAlignment.Near;
+                        stringFormat.Alignment = StringAlignment.Near;
+                        stringFormat.LineAlignment = StringAlignment.Center;
                     }
                     break;
                 case ContentAlignment.MiddleCenter:
