@@ -23,7 +23,7 @@ namespace CommonUtilities.Enums
         public static Guid DefaultThemeGridOddRowColor { get; } = new Guid("60ee5a6a-c151-462b-a4dd-8aa68ba99c10");
         public static Guid DefaultThemeGridHeaderColor { get; } = new Guid("06406e30-f9a9-47f0-9c7e-71f589b3d6f8");
         public static Guid DefaultThemeTextColor { get; } = new Guid("eeb3afe7-e49b-463e-a9ba-ce4649634cd0");
-        public static Guid DefaultThemeButtonColor { get; } = new Guid("1e3d7e88-9990-4552-93e6-32fd401mb289");
+        public static Guid DefaultThemeButtonColor { get; } = new Guid("1e3d7e88-9990-4552-93e6-32fd401eb289");
         public static Guid DefaultThemeMemoEditColor { get; } = new Guid("71cd615f-5455-404d-ae57-f798b901c253");
         public static Guid DefaultThemeBaseInfoPanelColor { get; } = new Guid("c54e515b-f2af-4abf-933e-bd0131f8418a");
         public static Guid DefaultThemeGridGroupPanelColor { get; } = new Guid("ffe88444-e3a6-4ead-a53c-547bbaced31c");
