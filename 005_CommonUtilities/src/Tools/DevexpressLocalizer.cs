@@ -24,7 +24,7 @@ namespace CommonUtilities.Tools
             // entries, and the ids not listed keep the defaults placed here.
             base.PopulateStringTable();
 
-            AddString(StringId.TextEditMenuCopy, Words.SelectAll);
+            AddString(StringId.TextEditMenuCopy, Words.Copy);
             AddString(StringId.TextEditMenuCut, Words.Cut);
             AddString(StringId.TextEditMenuDelete, Words.Delete);
             AddString(StringId.TextEditMenuPaste, Words.Paste);
