@@ -45,6 +45,8 @@ namespace CommonUtilities.Tests
         {
             Assert.Equal(Keys.Control | Keys.Shift | Keys.F5, "Ctrl+Shift+F5".ToKeys());
             Assert.Equal(Keys.Alt | Keys.D7, "ALT+7".ToKeys());
+            Assert.Equal(Keys.Control | Keys.Insert, "Control+Insert".ToKeys());
+            Assert.Equal(Keys.Escape, "Escape".ToKeys());
             Assert.Equal(Keys.None, "".ToKeys());
         }
 

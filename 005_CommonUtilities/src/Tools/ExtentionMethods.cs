@@ -287,7 +287,7 @@ namespace CommonUtilities.Tools
                     }
                 }
 
-                if (item.ToUpper() == "CTRL" || item.ToLower() == "Control")
+                if (item.ToUpper() == "CTRL" || item.ToLower() == "control")
                 {
                     keys |= Keys.Control;
                 }
@@ -299,11 +299,11 @@ namespace CommonUtilities.Tools
                 {
                     keys |= Keys.Alt;
                 }
-                if (item.ToUpper() == "ESC" || item.ToLower() == "Escape")
+                if (item.ToUpper() == "ESC" || item.ToLower() == "escape")
                 {
                     keys |= Keys.Escape;
                 }
-                if (item.ToUpper() == "INS" || item.ToLower() == "Insert")
+                if (item.ToUpper() == "INS" || item.ToLower() == "insert")
                 {
                     keys |= Keys.Insert;
                 }
