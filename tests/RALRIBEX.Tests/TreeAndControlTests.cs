@@ -61,5 +61,22 @@ namespace RALRIBEX.Tests
                 Assert.Equal(new System.TimeSpan(0, 7, 0), picker.Value);
             }
         }
+
+        [Fact]
+        public void DockingAPanelPutsTheDockedOneBackToAutoHide()
+        {
+            using (var host = new Panel { Width = 300, Height = 200 })
+            {
+                var container = new DockPanelContainer(host);
+                var first = new DockPanel();
+                var second = new DockPanel();
+                container.AddDockPanel(first);
+                container.AddDockPanel(second);
+                first.Visibelity = DockPanel.VisibelityStyle.Dock;
+                second.Visibelity = DockPanel.VisibelityStyle.Dock;
+                Assert.Equal(DockPanel.VisibelityStyle.AutoHide, first.Visibelity);
+                Assert.Equal(DockPanel.VisibelityStyle.Dock, second.Visibelity);
+            }
+        }
     }
 }

@@ -54,11 +54,11 @@ namespace RALRIBEX.Windows.Forms
 
         private void dp_DockPanelVisibelityStyleChange(object sender, DockPanelVisibelityStyleChangeEventArgs e)
         {
-            // Puts every other panel in the host back to AutoHide, so at most the sender stays
-            // docked.
+            // When the sender is docked, puts every other panel in the host back to AutoHide, so at
+            // most the sender stays docked.
             foreach (var other in this._DockPanelContainer.Controls.OfType<DockPanel>())
             {
-                if (!other.Equals(sender))
+                if (!other.Equals(sender) && e.VisibelityStyle == DockPanel.VisibelityStyle.Dock)
                 {
                     other.Visibelity = DockPanel.VisibelityStyle.AutoHide;
                 }
@@ -181,6 +181,7 @@ namespace RALRIBEX.Windows.Forms
             // Must be set before the button below is created, because its slide timer sets
             // ShowedPercentage, which reads DockPanelContainer.
             dockPanel.DockPanelContainer = this;
+            dockPanel.DockPanelVisibelityStyleChange += dp_DockPanelVisibelityStyleChange;
             _DockPanelContainer.Controls.Add(dockPanel);
             this.HideDockPanelContainer.AddDockPanel(dockPanel);
         }
