@@ -1,8 +1,10 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using RALRIBEX.DevComponent;
 using RALRIBEX.Windows.Forms;
 using Resource.CommonClass;
+using Resource.Events.Args;
 using Xunit;
 
 namespace RALRIBEX.Tests
@@ -56,6 +58,28 @@ namespace RALRIBEX.Tests
                 Assert.Equal(new PersianDateTime(1398, 11, 15), picker.Value);
                 Assert.Equal(new PersianDateTime(1398, 11, 15).ToLongDate(), picker.ValueBinding);
                 Assert.True(changes >= 1);
+            }
+        }
+
+        [Fact]
+        public void DatePickedInThePopupRaisesValueChangedOnce()
+        {
+            using (var form = new Form())
+            {
+                var picker = new PersianDateTimePicker();
+                form.Controls.Add(picker);
+                form.Show();
+                picker.Value = new PersianDateTime(1402, 3, 15);
+                int raised = 0;
+                picker.ValueChanged += (s, e) => raised++;
+
+                var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(Control).GetMethod("OnClick", flags).Invoke(picker, new object[] { System.EventArgs.Empty });
+                var popup = typeof(PersianDateTimePicker).GetField("persianDateTime", flags).GetValue(picker);
+                popup.GetType().GetMethod("OnChanged", flags).Invoke(popup, new object[] { new ChangedDateTimeEventArgs(new PersianDateTime(1402, 3, 20)) });
+
+                Assert.Equal(new PersianDateTime(1402, 3, 20), picker.Value);
+                Assert.Equal(1, raised);
             }
         }
 

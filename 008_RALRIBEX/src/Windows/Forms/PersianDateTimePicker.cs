@@ -360,9 +360,6 @@ namespace RALRIBEX.Windows.Forms
             persianDateTime = new PersianDateTimePopup();
             persianDateTime.Value = txt.Value;
             persianDateTime.ValueChanged += persianDateTime_Changed;
-            // Handlers registered on ValueChanged at this moment receive the popup's events
-            // directly, with the popup as sender. Handlers added later while it is open do not.
-            persianDateTime.ValueChanged += valueChangedHandler;
             persianDateTime.Closed += persianDateTime_Closed;
             RECT r = default(RECT);
             API.GetWindowRect(Handle, ref r);
