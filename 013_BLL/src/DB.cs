@@ -450,11 +450,11 @@ namespace BLL
                 DataView dataView = new DataView(restore.ReadFileList(sqlServer));
                 dataView.RowFilter = "Type = 'D'";
                 DataTable datafileDataTable = dataView.ToTable();
-                restore.RelocateFiles.Add(new RelocateFile(datafileDataTable.Rows[0]["LogicalName"].ToString(), logPath));
+                restore.RelocateFiles.Add(new RelocateFile(datafileDataTable.Rows[0]["LogicalName"].ToString(), dataPath));
                 dataView.RowFilter = "Type = 'L'";
                 DataTable logfileDataTable = dataView.ToTable();
                 restore.RelocateFiles.Add(new RelocateFile(logfileDataTable.Rows[0]["LogicalName"].ToString(),
-                    dataPath));
+                    logPath));
                 try
                 {
                     sqlServer.KillAllProcesses(DbConnection.Database);
