@@ -443,7 +443,7 @@ End", false);
                       ,[Version2]
                       ,[Version3]
                       ,[Version4]
-                      ,[ModifiedDateTime]
+                      ,[ModifiedOn]
                   FROM [dbo].[DataBaseVersion]", false).AsEnumerable()
                 .Select(p => new DatabaseVersionModel
                 {
