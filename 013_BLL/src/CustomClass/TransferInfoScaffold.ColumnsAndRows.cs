@@ -34,8 +34,8 @@ namespace BLL.CustomClass
         /// <summary>
         /// The ID is the only value quoted as a literal, and its single quotes are doubled so it
         /// stays inside the quotes. A record ID of O'Neil becomes WHERE ID = 'O''Neil'. Column and
-        /// table names are joined in as given, with DbStartName directly before ObjName inside one
-        /// bracket pair.
+        /// table names are joined in as given, the table named as DbStartName.ObjName (the database,
+        /// then the mapped dbo.table), as ConstraintOff names it.
         /// </summary>
         public string QueryForSelectColumnsByID(params string[] fieladName)
         {
@@ -43,7 +43,7 @@ namespace BLL.CustomClass
                     " +
                     BLLCommon.CreateSerialString(fieladName) + @"
                     FROM " +
-                   string.Format(@"dbo.[{0}{1}]", DbStartName, ObjName) +
+                   string.Format(@"{0}.{1}", DbStartName, ObjName) +
                    string.Format(@" WHERE ID = '{0}'", GetValue("ID").Replace("'", "''"));
         }
 
