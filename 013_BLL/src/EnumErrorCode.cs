@@ -176,12 +176,8 @@ namespace BLL
         /// changes what any stored or compared integer means, even though the member name stays the
         /// same.
         /// </summary>
-        CodingUsedInChequePayments3 = 151,
+        CodingUsedInChequePayments3 = 153,
         CodingUsedInChequePaymentsOperation2 = 152,
-        /// <summary>
-        /// The sequence skips from 152 to 154. Every member is numbered explicitly, so a gap never
-        /// shifts the members that follow it.
-        /// </summary>
         CostCenterUsedInDocumentArticle = 154,
         CostCenterUsedInCashPayment = 155,
         CostCenterUsedInCashPaymentArticles = 156,
