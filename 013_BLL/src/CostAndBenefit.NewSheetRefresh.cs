@@ -126,17 +126,15 @@ namespace BLL
                 // اگر مالیات وجود داشت
                 if (findCostBenefitTax != null)
                 {
-                    // Only articles with no children are summed. This keeps a parent and its own
-                    // child rows from being counted twice.
+                    // Only the section rows themselves are summed: their totals already hold
+                    // their child rows, which are not counted again.
                     var getnonOperationExpenses2 = costAndBenefit.tblBalanceSheetArticels.Where(p =>
-                            !p.tblBalanceSheetArticels.Any() &&
                             (p.ID == new Guid("00000017-0000-0000-0000-000000000000") ||
                              p.ID == new Guid("00000018-0000-0000-0000-000000000000") ||
                              p.ID == new Guid("00000020-0000-0000-0000-000000000000") ||
                              p.ID == new Guid("00000019-0000-0000-0000-000000000000")))
                         .ToList();
                     var getnonOperationExpenses3 = costAndBenefit.tblBalanceSheetArticels.Where(p =>
-                            !p.tblBalanceSheetArticels.Any() &&
                             (p.ID == new Guid("0000001b-0000-0000-0000-000000000000")))
                         .ToList();
 
@@ -146,7 +144,7 @@ namespace BLL
                             p.ID == CostAndBenefitArticlesIds.LastEnter)
                         .ToList();
 
-                    // Taxable income is credit minus debit over the leaf articles of the sales,
+                    // Taxable income is credit minus debit over the section rows of the sales,
                     // cost-of-goods-sold, operating-cost and 00000020 sections. Other income and
                     // expenses (0000001b) are then taken off as debit minus credit, and the
                     // LastEnter article is added back as debit minus credit. For example, credits
