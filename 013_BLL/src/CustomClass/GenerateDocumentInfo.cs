@@ -234,17 +234,17 @@ namespace BLL.CustomClass
 
             foreach (var item in lstInp.Select(q => q.TbWareHouse.ID).Distinct())
             {
-                // DeductionProductOriginal counts the rows whose system quantity is below the
+                // DeductionProductOriginal counts the rows whose system quantity is above the
                 // counted quantity, and SurplusageProductOriginal counts the rows whose system
-                // quantity is above it. Rows with equal quantities fall into neither count.
+                // quantity is below it. Rows with equal quantities fall into neither count.
                 // FirstOrDefault cannot return null here because the ID came from lstInp itself.
                 var tmpInfo = new GenerateDocumentInfo()
                 {
                     DeductionProductOriginal = lstInp.Where(q => q.TbWareHouse.ID == item)
-                                                     .Where(q => q.ExistOrderQuantityInSystemOriginal < q.EnumratedOrderQuantityInSystemOriginal)
+                                                     .Where(q => q.ExistOrderQuantityInSystemOriginal > q.EnumratedOrderQuantityInSystemOriginal)
                                                      .Count(),
                     SurplusageProductOriginal = lstInp.Where(q => q.TbWareHouse.ID == item)
-                                                      .Where(q => q.ExistOrderQuantityInSystemOriginal > q.EnumratedOrderQuantityInSystemOriginal)
+                                                      .Where(q => q.ExistOrderQuantityInSystemOriginal < q.EnumratedOrderQuantityInSystemOriginal)
                                                       .Count(),
                     LstArticle = lstInp.Where(q => q.TbWareHouse.ID == item).ToList(),
                     WareHouse = lstInp.Where(q => q.TbWareHouse.ID == item).FirstOrDefault().TbWareHouse
