@@ -73,9 +73,9 @@ namespace BLL.CashierSettlement
                 userName = "";
             }
 
-            // Articles with an empty coding are skipped, and only positive counted amounts become
-            // debit lines, so zero or negative entries add nothing.
-            foreach (var prd in _header.tblSettlementArticles.Where(p=>p.CodingId!=Guid.Empty))
+            // Articles with no or an empty coding are skipped, and only positive counted amounts
+            // become debit lines, so zero or negative entries add nothing.
+            foreach (var prd in _header.tblSettlementArticles.Where(p=>p.CodingId!=null && p.CodingId!=Guid.Empty))
             {
                 if(prd.UserPrice > 0)
                 {

@@ -75,10 +75,9 @@ namespace BLL.CashierSettlement
             // The user name is the code of the first cashier record that has a code. It falls back
             // to an empty string so the descriptions can still be built.
             var userName = settelmentHeader.tblUser?.tblPerson?.tblCashiers?.FirstOrDefault(p => p.Code != null)?.Code ?? "";
-            // Only articles with a positive declared amount produce a line. Each one is posted as
-            // a debit to that article's coding, so an article with a positive amount must have a
-            // CodingId or .Value throws.
-            foreach (var settlementArticle in settelmentHeader.tblSettlementArticles.Where(p => p.UserPrice > 0))
+            // Only articles with a positive declared amount and a coding produce a line. Each one
+            // is posted as a debit to that article's coding.
+            foreach (var settlementArticle in settelmentHeader.tblSettlementArticles.Where(p => p.UserPrice > 0 && p.CodingId != null))
             {
                 if (settlementArticle.UserPrice > 0)
                     documentArticleForConverts.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId,
