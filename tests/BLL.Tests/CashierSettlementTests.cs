@@ -39,5 +39,28 @@ namespace BLL.Tests
             }
         }
 
+        // A settled return's discount reverses a sale's: it is debited to its buyer, where the sale's is credited.
+        [Fact]
+        public void AReturnsDiscountIsDebitedToItsBuyer()
+        {
+            using (var company = new CompanyDatabase())
+            {
+                Guid header = Guid.NewGuid(), back = Guid.NewGuid(), buyer = Guid.NewGuid(), buyerCoding = Guid.NewGuid();
+                using (var db = new DataBaseDataContext(company.Connection))
+                {
+                    db.tblSettlementHeaders.InsertOnSubmit(new tblSettlementHeader { ID = header, UserID = Guid.NewGuid(), SettlementIndex = 1, SettlementNumber = "1",
+                        CashierCodingID = Guid.NewGuid(), CashierAddDeductCodingID = Guid.NewGuid(), DeductCeilingCodingID = Guid.NewGuid() });
+                    db.tblProductBuyers.InsertOnSubmit(new tblProductBuyer { ID = buyer, CodingID = buyerCoding, ProductBuyerGroupID = Guid.NewGuid(), PersonID = Guid.NewGuid() });
+                    db.tblSaleFactorReturnFromSales.InsertOnSubmit(new tblSaleFactorReturnFromSale { ID = back, ProductBuyerID = buyer, UserID = Guid.NewGuid(), FactorReturnFromSaleNumber = "1",
+                        CostamountForDeductions = 40, CustomerDescription = "", DeliveryLocation = "", Description = "" });
+                    db.tblSettlementHeader_Rel_SaleFactorReturnFromSales.InsertOnSubmit(new tblSettlementHeader_Rel_SaleFactorReturnFromSale { ID = Guid.NewGuid(), SettlementHeaderID = header, SaleFactorReturnFromSaleID = back });
+                    db.SubmitChanges();
+                }
+
+                var lines = BLL.CashierSettlement.CashierSettlement.ConvertToDocumentArticles(new tblSettlementHeader { ID = header }, Guid.NewGuid(), out var errors,
+                    null, null, null, null, null, null, null, null, null, null, null, true);
+                Assert.Equal((40L, 0L), lines.Where(a => a.CodingID == buyerCoding).Select(a => (a.Bed, a.Bes)).Single());
+            }
+        }
     }
 }

@@ -119,10 +119,9 @@ namespace BLL.CashierSettlement
 
             foreach (var gouping in returnFromSaleFactors.GroupBy(p => p.tblProductBuyer))
             {
-                // Return-invoice discounts are negated before summing, and the total is placed in
-                // the debit column. A positive discount on a return therefore produces a negative
-                // debit.
-                var sum = gouping.Sum(p => -p.CostamountForDeductions);
+                // Return-invoice discounts are placed in the debit column, so a positive discount
+                // on a return reverses the credit of a sale's discount.
+                var sum = gouping.Sum(p => p.CostamountForDeductions);
                 if (sum != 0)
                     documentArticleForConverts.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId,
                                                                                   gouping.Key.CodingID, null,
