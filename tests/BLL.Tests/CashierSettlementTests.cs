@@ -12,6 +12,19 @@ namespace BLL.Tests
     [Collection("Company database")]
     public class CashierSettlementTests
     {
+        // A cashier who is not a stored user still gets a settlement, with its one cost line, of nothing.
+        [Fact]
+        public void ASettlementOfAUserNotStoredHasItsZeroCostLine()
+        {
+            using (new CompanyDatabase())
+            {
+                var settlement = BLL.CashierSettlement.CashierSettlement.CashierSettlementForDisplayInNewMode(Guid.NewGuid(),
+                    new List<CashierSettlementReportForDisplay>(), 140506100000, 140506102359, null, out var errors);
+                Assert.Empty(errors);
+                Assert.Equal((ClearingArticleType.Cost, 0L), settlement.Articles.Select(a => (a.Type, a.OriginalPrice)).Single());
+            }
+        }
+
         // The cost line a settlement stores has no coding (its costs are debited by their own codings), so both voucher
         // builders leave it out, and debit the cash counted and the cost.
         [Fact]

@@ -184,34 +184,34 @@ namespace BLL.CashierSettlement
             #region هزینه
             // Only unsettled costs whose creation time lies within the range, both ends inclusive,
             // are summed into one line per user.
-            List<ClearingArticleDisplay> listArticleCost = db.tblCashierCosts.Where(p => p.UserID == user.ID && p.SettlementState == false && p.CreateDateTime >= startDateTime && p.CreateDateTime <= endDateTime).GroupBy(p => p.UserID)
+            List<ClearingArticleDisplay> listArticleCost = db.tblCashierCosts.Where(p => p.UserID == result.UserId && p.SettlementState == false && p.CreateDateTime >= startDateTime && p.CreateDateTime <= endDateTime).GroupBy(p => p.UserID)
                     .Select(p => new ClearingArticleDisplay(p.Key, p.Sum(q => q.Price), ClearingArticleType.Cost, String.Empty, null)).ToList(); ;
             // A zero cost line is added when there are no costs, so the result always holds
             // exactly one cost line.
             if (listArticleCost.Count==0)
             {
-                listArticleCost.Add(new ClearingArticleDisplay(user.ID,0,ClearingArticleType.Cost,String.Empty,null));
+                listArticleCost.Add(new ClearingArticleDisplay(result.UserId,0,ClearingArticleType.Cost,String.Empty,null));
             }
             result.Articles.AddRange(listArticleCost);
             #endregion
 
             // Person coding link type 2 holds the cashier's account; 3 the add/deduct account and
             // 4 the deduct ceiling account. When a link is absent, its fields stay unset.
-            var cashierCoding= user.tblPerson?.tblCoding_Rel_Persons?.FirstOrDefault(p => p.CodeTypeID == 2);
+            var cashierCoding= user?.tblPerson?.tblCoding_Rel_Persons?.FirstOrDefault(p => p.CodeTypeID == 2);
             if (cashierCoding != null)
             {
                 result.CashierCodingId = cashierCoding.CodingID;
                 result.CashierFullCoding = cashierCoding.tblCoding.FullCodingCode;
                 result.CashierName = cashierCoding.tblCoding.Name;
             }
-            var cashierAddDeductCoding = user.tblPerson?.tblCoding_Rel_Persons?.FirstOrDefault(p => p.CodeTypeID == 3);
+            var cashierAddDeductCoding = user?.tblPerson?.tblCoding_Rel_Persons?.FirstOrDefault(p => p.CodeTypeID == 3);
             if (cashierAddDeductCoding != null)
             {
                 result.CashierAddDeductCodingId = cashierAddDeductCoding.CodingID;
                 result.CashierAddDeductFullCoding = cashierAddDeductCoding.tblCoding.FullCodingCode;
                 result.CashierAddDeductName = cashierAddDeductCoding.tblCoding.Name;
             }
-            var deductCeiling = user.tblPerson?.tblCoding_Rel_Persons?.FirstOrDefault(p => p.CodeTypeID == 4);//کسر سقف عمو
+            var deductCeiling = user?.tblPerson?.tblCoding_Rel_Persons?.FirstOrDefault(p => p.CodeTypeID == 4);//کسر سقف عمو
             if (deductCeiling != null)
             {
                 result.DeductCeilingCodingId = deductCeiling.CodingID;
