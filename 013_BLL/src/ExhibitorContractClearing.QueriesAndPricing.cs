@@ -36,7 +36,7 @@ namespace BLL
         {
             if (isPlan)
             {
-                return source.Where(w => w.ProductID == saleFactorArticlesElement.ProductId && w.ExhibitorContractClearingPlanID == w.ExhibitorContractClearingPlanID && w.IsValueMode == (saleFactorArticlesElement.Price == 0 || w.IsValueMode)).OrderBy(w => w.tblExhibitorContractClearingPlanHeader.CreateDateTime).FirstOrDefault();
+                return source.Where(w => w.ProductID == saleFactorArticlesElement.ProductId && w.ExhibitorContractClearingPlanID != null && w.IsValueMode == (saleFactorArticlesElement.Price == 0 || w.IsValueMode)).OrderBy(w => w.tblExhibitorContractClearingPlanHeader.CreateDateTime).FirstOrDefault();
             }
 
             return source.Where(w => w.ProductID == saleFactorArticlesElement.ProductId && w.ExhibitorContractClearingPlanID == null && w.IsValueMode == (saleFactorArticlesElement.Price == 0 || w.IsValueMode)).OrderBy(w => w.FromValue).FirstOrDefault();
