@@ -227,9 +227,7 @@ namespace BLL
 
                 if (productBuyerDefaultGroup.HasValue)
                 {
-                    // The group is looked up, but the result is not assigned to anything in this
-                    // method.
-                    var group = ProductBuyerGroup.FirstOrDefault(c => c.ID == nullableGroupID, dataBase);
+                    tmpProductBuyer.tblProductBuyerGroup = ProductBuyerGroup.FirstOrDefault(c => c.ID == nullableGroupID, dataBase);
                 }
 
                 #endregion buyer *********************************************
