@@ -46,9 +46,26 @@ namespace BLL.Payroll
 
             var ps = QueryGetAll(q);
             // One group per workshop, start year and month, end year and month, and general flag;
-            // the grouping runs in memory after QueryGetAll has loaded the rows.
+            // the grouping runs in memory after QueryGetAll has loaded the rows. A row carries its group's key, its period,
+            // the sums of its settlements and the document date and number of its first settlement.
             return ps.GroupBy(p => new { p.WorkshopID, p.FromYear, p.FromMonth, p.ToYear, p.ToMonth, p.IsGeneral })
-                .Select(p => new PayrollSettlementReportModel(p.ToList()))
+                .Select(p => new PayrollSettlementReportModel(p.ToList())
+                {
+                    WorkshopId = p.Key.WorkshopID,
+                    IsGeneral = p.Key.IsGeneral,
+                    FromDate = p.Min(s => s.FromDate),
+                    ToDate = p.Max(s => s.ToDate),
+                    ImpurePrice = p.Sum(s => s.ImpurePrice),
+                    DeductionPrice = p.Sum(s => s.DeductionPrice),
+                    AdditionPrice = p.Sum(s => s.AdditionPrice),
+                    PurePrice = p.Sum(s => s.PurePrice),
+                    PaymentPrice = p.Sum(s => s.PaymentPrice),
+                    EmployerInsuranceAmount = p.Sum(s => s.EmployerInsuranceAmount),
+                    EmployerTaxAmount = p.Sum(s => s.EmployerTaxAmount),
+                    IgnorePrice = p.Sum(s => s.IgnorePrice),
+                    PayrollSettlementDocumentDate = p.First().PayrollSettlementDocumentDate,
+                    DocumentRowIndex = p.First().DocumentRowIndex
+                })
                 .ToList();
         }
 
