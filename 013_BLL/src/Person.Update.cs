@@ -569,7 +569,7 @@ namespace BLL
                             editedCashier.CanClearFactor = cashier.CanClearFactor;
 
                             var currentExhibitions = bank.tblCashier_Rel_Exhibitions.Where(t => t.CashierID == editedCashier.ID).ToList();
-                            var currentExhibitionIds = currentExhibitions.Select(p => p.ID);
+                            var currentExhibitionIds = currentExhibitions.Select(p => p.ExhibitionID);
                             var cashierExhibitionIds = cashierExhibitions.Select(p => p.ID);
                             var deletedExhibitions = currentExhibitions.Where(t => !cashierExhibitionIds.Contains((Guid)t.ExhibitionID));
                             var newExhibitions = cashierExhibitions.Where(t => !currentExhibitionIds.Contains(t.ID));
