@@ -474,6 +474,7 @@ namespace BLL
 
                     newCashier.tblCashier_Rel_Exhibitions.AddRange(cashierExhibitions.Select(p => new tblCashier_Rel_Exhibition()
                     {
+                        ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                         ExhibitionID = p.ID
                     }));
 
@@ -483,6 +484,7 @@ namespace BLL
                         {
                             newCashier.tblCashier_Rel_PointOfSales.AddRange(cashierPointOfSales.Select(p => new tblCashier_Rel_PointOfSale()
                             {
+                                ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                                 PointOfSaleID = p.Id,
                                 DefaultSave = false,
                                 DefaultOpen = false
@@ -496,6 +498,7 @@ namespace BLL
                     {
                         var usersInGroupList = cashierUserGroup.ToList().Select(p => new tblUsersInGroup()
                         {
+                            ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                             UsersGroupID = p.ID,
                             UserID = userId.Value
                         });

@@ -487,6 +487,7 @@ namespace BLL
 
                         newCashier.tblCashier_Rel_Exhibitions.AddRange(cashierExhibitions.Select(t => new tblCashier_Rel_Exhibition()
                         {
+                            ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                             ExhibitionID = t.ID,
                         }));
 
@@ -496,6 +497,7 @@ namespace BLL
                             {
                                 newCashier.tblCashier_Rel_PointOfSales.AddRange(cashierPointOfSales.Select(t => new tblCashier_Rel_PointOfSale()
                                 {
+                                    ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                                     PointOfSaleID = t.Id,
                                 }));
                             }
@@ -549,6 +551,7 @@ namespace BLL
                         {
                             var usersInGroups = usersGroup.ToList().Select(t => new tblUsersInGroup
                             {
+                                ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                                 UsersGroupID = t.ID,
                                 UserID = user.ID,
                             }).ToList();
@@ -576,6 +579,7 @@ namespace BLL
                             bank.tblCashier_Rel_Exhibitions.DeleteAllOnSubmit(deletedExhibitions);
                             bank.tblCashier_Rel_Exhibitions.InsertAllOnSubmit(newExhibitions.Select(t => new tblCashier_Rel_Exhibition()
                             {
+                                ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                                 CashierID = editedCashier.ID,
                                 ExhibitionID = t.ID
                             }));
@@ -587,6 +591,7 @@ namespace BLL
                             bank.tblCashier_Rel_PointOfSales.DeleteAllOnSubmit(deletedPointOfSales);
                             bank.tblCashier_Rel_PointOfSales.InsertAllOnSubmit(newPointOfSales.Select(t => new tblCashier_Rel_PointOfSale()
                             {
+                                ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                                 CashierID = editedCashier.ID,
                                 PointOfSaleID = t.Id,
                             }));
@@ -664,6 +669,7 @@ namespace BLL
                                 {
                                     var usersInGroups = usersGroup.ToList().Select(t => new tblUsersInGroup
                                     {
+                                        ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                                         UsersGroupID = t.ID,
                                         UserID = user.ID,
                                     }).ToList();

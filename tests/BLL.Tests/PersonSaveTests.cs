@@ -18,26 +18,34 @@ namespace BLL.Tests
             this.company = company;
         }
 
-        // A cashier saved again with the exhibition it already has keeps that one link.
+        // A cashier saved again keeps the exhibition it already has once and stores each new exhibition, terminal and
+        // cashier-group membership of its new user under a key of its own.
         [Fact]
-        public void ACashiersKeptExhibitionIsNotLinkedAgain()
+        public void ACashierSavedAgainKeepsItsExhibitionOnceAndStoresEachNewLink()
         {
-            Guid person = Guid.NewGuid(), cashier = Guid.NewGuid(), exhibition = Guid.NewGuid();
+            Guid person = Guid.NewGuid(), cashier = Guid.NewGuid(), kept = Guid.NewGuid(), added = Guid.NewGuid(), third = Guid.NewGuid();
             using (var db = new DataBaseDataContext(company.Connection))
             {
                 db.tblPersons.InsertOnSubmit(new tblPerson { ID = person, FirstName = "Ali", IsActive = true });
                 db.tblCashiers.InsertOnSubmit(new tblCashier { ID = cashier, PersonID = person, Code = "7", IsActive = true });
-                db.tblCashier_Rel_Exhibitions.InsertOnSubmit(new tblCashier_Rel_Exhibition { ID = Guid.NewGuid(), CashierID = cashier, ExhibitionID = exhibition });
+                db.tblCashier_Rel_Exhibitions.InsertOnSubmit(new tblCashier_Rel_Exhibition { ID = Guid.NewGuid(), CashierID = cashier, ExhibitionID = kept });
+                foreach (var name in new[] { "Cashiers", "Night cashiers" })
+                    db.tblUsersGroups.InsertOnSubmit(new tblUsersGroup { ID = Guid.NewGuid(), Name = name, UserGroupTypeID = 2 });
                 db.SubmitChanges();
             }
 
             var errors = Person.Update(new tblPerson { ID = person, FirstName = "Ali", IsActive = true }, new List<tblPersonContact>(), new List<tblPersonContact>(), null,
-                new tblCashier { ID = cashier, Code = "7", IsActive = true }, null, false, null, null, null, null, null, null, "", null, 0,
-                new List<tblExhibition> { new tblExhibition { ID = exhibition } }, new List<tblPointOfSale>(), new List<tblCoding_Rel_Person>());
+                new tblCashier { ID = cashier, Code = "7", IsActive = true }, null, false, null, null, null, null, null, null, "ali", null, 0,
+                new[] { kept, added, third }.Select(id => new tblExhibition { ID = id }).ToList(),
+                new List<tblPointOfSale> { new tblPointOfSale { Id = Guid.NewGuid() }, new tblPointOfSale { Id = Guid.NewGuid() } }, new List<tblCoding_Rel_Person>());
 
             Assert.Empty(errors);
             using (var db = new DataBaseDataContext(company.Connection))
-                Assert.Equal(exhibition, db.tblCashier_Rel_Exhibitions.Single(r => r.CashierID == cashier).ExhibitionID);
+            {
+                Assert.Equal(new[] { kept, added, third }.OrderBy(id => id), db.tblCashier_Rel_Exhibitions.Where(r => r.CashierID == cashier).Select(r => r.ExhibitionID.Value).ToList().OrderBy(id => id));
+                Assert.Equal(2, db.tblCashier_Rel_PointOfSales.Count(r => r.CashierID == cashier));
+                Assert.Equal(2, db.tblUsersInGroups.Count(g => g.tblUser.PersonID == person));
+            }
         }
     }
 }
