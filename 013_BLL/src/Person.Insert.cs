@@ -72,8 +72,8 @@ namespace BLL
                 if (BLLUserSetting.HasTaxCollect)
                 {
                     //باید کدینگ سطح یک اصلی وجود داشته باشد
-                    var codingLevel = CodingLevel.SingleOrDefault(p => p.LevelNumber >= 1);
-                    // With no coding level yet, a first level is inserted and then read back by
+                    var codingLevel = CodingLevel.SingleOrDefault(p => p.LevelNumber == 1);
+                    // With no first coding level yet, one is inserted and then read back by
                     // LevelNumber 1 so the new top-level account has a level to sit in.
                     if (codingLevel == null)
                     {

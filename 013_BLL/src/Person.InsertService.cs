@@ -36,7 +36,7 @@ namespace BLL
                 {
                     if (BLLUserSetting.HasTaxCollect == true)
                     {
-                        var defultCodingLevel = _codingLevelService.SingleOrDefault2(p => p.LevelNumber >= 1);
+                        var defultCodingLevel = _codingLevelService.SingleOrDefault2(p => p.LevelNumber == 1);
 
                         if (defultCodingLevel == null)
                         {

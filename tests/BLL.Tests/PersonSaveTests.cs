@@ -47,5 +47,34 @@ namespace BLL.Tests
                 Assert.Equal(2, db.tblUsersInGroups.Count(g => g.tblUser.PersonID == person));
             }
         }
+
+        // With tax collection on, a buyer brought without an account in a company of two coding levels has one made
+        // on the first level; here the company has no group account to put it in, and that is what is reported.
+        [Fact]
+        public void ABuyerWithoutAnAccountHasOneMadeThoughSeveralCodingLevelsExist()
+        {
+            Guid companyId = Guid.NewGuid(), person = Guid.NewGuid();
+            using (var db = new DataBaseDataContext(company.Connection))
+            {
+                db.tblCompanies.InsertOnSubmit(new tblCompany { ID = companyId, EconomicCode = "", Name = "Co", Email = "", Fax = "", Tel = "", Country = "", City = "", CodingSeparator = '-',
+                    Address = "", ZipCode = "", RegistrationNumber = "", CompanyType = "" });
+                db.tblFinancialYears.InsertOnSubmit(new tblFinancialYear { ID = Guid.NewGuid(), CompanyID = companyId, WareHouseMethodID = Guid.NewGuid(), StartDate = 14050101, EndDate = 14051229 });
+                foreach (var number in new[] { 1, 2 })
+                    db.tblCodingLevels.InsertOnSubmit(new tblCodingLevel { ID = Guid.NewGuid(), CompanyID = companyId, Name = "L" + number, LevelNumber = number, DigitCount = 2, IsActive = true });
+                db.SubmitChanges();
+            }
+            bool taxCollect = BLLCommon.BLLUserSetting.HasTaxCollect;
+            try
+            {
+                BLLCommon.BLLUserSetting.HasTaxCollect = true;
+                var errors = Person.Insert(new tblPerson { ID = person, FirstName = "Ali", IsActive = true }, new List<tblPersonContact>(), null, null,
+                    new tblProductBuyer { Name = "Ali", Code = "1", IsActive = true }, null, null, null, null, null, null, "", null, 0, null, null, null, true);
+                Assert.Equal(EnumErrorCode.InvalidSelectedGroup, Assert.Single(errors).Error);
+            }
+            finally
+            {
+                BLLCommon.BLLUserSetting.HasTaxCollect = taxCollect;
+            }
+        }
     }
 }
