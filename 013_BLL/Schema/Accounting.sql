@@ -8812,6 +8812,12 @@ CREATE FUNCTION dbo."SpUpdateProductIsChild"("ID" uuid) RETURNS int LANGUAGE sql
   UPDATE dbo."tblProduct" p SET "IsChild" = NOT EXISTS (SELECT 1 FROM dbo."tblProduct" c WHERE c."ParentID" = $1) WHERE p."ID" = $1;
   SELECT 0;
 $$;
+-- After an account is saved or deleted under a parent (Coding.Insert, Coding.Delete): the parent is a leaf (IsChild) only
+-- while no account is under it.
+CREATE FUNCTION dbo."SpUpdateCodingIsChild"("ID" uuid) RETURNS int LANGUAGE sql AS $$
+  UPDATE dbo."tblCoding" p SET "IsChild" = NOT EXISTS (SELECT 1 FROM dbo."tblCoding" c WHERE c."ParentID" = $1) WHERE p."ID" = $1;
+  SELECT 0;
+$$;
 
 -- The access lists the login loads (CommonMethods.LogedInUser: a user of a group other than the administrators').
 -- GuidEx.ToInt (003) of a uuid, the int by which the program names a form and an operation in an access list: the

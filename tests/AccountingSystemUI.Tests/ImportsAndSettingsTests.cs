@@ -285,7 +285,6 @@ namespace AccountingSystemUI.Tests
                     ProductTypeID = BLLCommon.ProductType.Product, MeasurementUnitOfProductID = Guid.Empty, Name = "قطعات", FullProductCode = "10", ProductCode = "10",
                     Code = "10", NationalCode = "", IranCode = "", BarCode = "", NumberOfTechnical = "", LatinName = "", Description = "", IsActive = true });
                 db.SubmitChanges();
-                // (A new tblCoding can't be added through LINQ to SQL here: its pieces join it to rows of the program's own context.)
                 foreach (var (id, name, code) in new[] { (coding, "مشتریان", 1), (sales, "فروش", 2) })
                     db.ExecuteCommand("INSERT INTO tblCoding (ID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, CodingCode, CodingCode_int, " +
                         "Description, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) VALUES ({0}, {1}, {1}, {1}, {1}, {2}, {3}, {4}, '', 1, 1, 0, 0, 0, {3})",

@@ -574,6 +574,28 @@ namespace AccountingSystemUI.Tests
         }
 
         [Fact]
+        public void ANewAccountIsSavedUnderItsParent()
+        {
+            using (new LoginTests(database).SignIn("admin", "1", out _))
+            {
+            }
+            CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
+            using (var main = new FrmMain())
+            {
+                CommonMethods.MainForm = main;
+                // As the account dialog (FrmModifyCoding) saves a new account: no parent given, so it is found from the code.
+                Assert.Empty(Coding.Insert(Guid.NewGuid(), BLLCommon.CodingNature.GuidFree, BLLCommon.CodingFixAccountType.GuidFree,
+                    BLLCommon.CodingType.GuidPermanent, CommonMethods.CurrentFinancialYear, "تنخواه", "1-01-03", "", true, true, false, out _));
+            }
+            using (var connection = new SqlConnection(database.ConnectionString))
+            {
+                connection.Open();
+                Assert.Equal(1, Scalar(connection, "SELECT COUNT(*) FROM tblCoding c JOIN tblCoding p ON p.ID = c.ParentID " +
+                    "WHERE c.FullCodingCode = '1-01-03' AND c.Name = N'تنخواه' AND p.FullCodingCode = '1-01'"));
+            }
+        }
+
+        [Fact]
         public void ThePermanentAccountsAreClosedByAVoucherOfTheirBalances()
         {
             using (var main = new FrmMain())

@@ -76,7 +76,6 @@ namespace BLL.Tests
                 Guid overtime = Guid.NewGuid(), bonus = Guid.NewGuid();
                 using (var db = new DataBaseDataContext(company.Connection))
                 {
-                    // (A new tblCoding can't be added through LINQ to SQL here: its pieces join it to rows of the program's own context.)
                     foreach (var (coding, code) in new[] { (overtime, "810101"), (bonus, "810102") })
                         db.ExecuteCommand("INSERT INTO tblCoding (ID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, CodingCode, CodingCode_int, " +
                             "Description, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) VALUES ({0}, {1}, {1}, {1}, {1}, {2}, {2}, 1, '', 1, 1, 0, 0, 0, {2})",

@@ -487,7 +487,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblChequeReceivedOperationArticle", Storage="_tblChequeReceivedOperationArticles", ThisKey="ID", OtherKey="Bed_CodingID")]
+		// The second names of tblChequeReceivedOperationArticlesBed / ...Bes and tblDocumentClosingAccountsArticlesDestination /
+		// ...Begining (tblCoding.cs), on their storage and left unmapped, as tblProductValueReceiptOrArticle_Parameters below.
 		public EntitySet<tblChequeReceivedOperationArticle> tblChequeReceivedOperationArticles
 		{
 			get
@@ -500,7 +501,6 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblChequeReceivedOperationArticle1", Storage="_tblChequeReceivedOperationArticles1", ThisKey="ID", OtherKey="Bes_CodingID")]
 		public EntitySet<tblChequeReceivedOperationArticle> tblChequeReceivedOperationArticles1
 		{
 			get
@@ -513,7 +513,6 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblDocumentClosingAccountsArticle", Storage="_tblDocumentClosingAccountsArticles", ThisKey="ID", OtherKey="CodingDestinationID")]
 		public EntitySet<tblDocumentClosingAccountsArticle> tblDocumentClosingAccountsArticles
 		{
 			get
@@ -526,7 +525,6 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblDocumentClosingAccountsArticle1", Storage="_tblDocumentClosingAccountsArticles1", ThisKey="ID", OtherKey="CodingBeginingID")]
 		public EntitySet<tblDocumentClosingAccountsArticle> tblDocumentClosingAccountsArticles1
 		{
 			get
