@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using BLL.DataBase;
@@ -32,12 +31,7 @@ namespace BLL.Tests
                         db.ExecuteCommand("INSERT INTO tblProductBuyerGroup (ID, CompanyID, Status, IsChild) VALUES ({0}, {0}, 1, 1)", group);
                 }
 
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                var prefix = $"http://localhost:{((IPEndPoint)probe.LocalEndpoint).Port}/api/";
-                probe.Stop();
-                var settings = typeof(ImportFromVelmeLor).Assembly.GetType("BLL.Properties.Settings");
-                settings.GetProperty("VelmeLorBaseAddress").SetValue(settings.GetProperty("Default").GetValue(null), prefix.TrimEnd('/'));
+                var prefix = VelmeLorUpdateTests.PointTheShopAtAFreePort("");
                 using (var listener = new HttpListener())
                 {
                     listener.Prefixes.Add(prefix);

@@ -12,11 +12,17 @@ namespace BLL.Tests
 {
     /// <summary>
     /// The book-shop price and stock update (ImportFromVelmeLor.UpdateProducts) against a listener on this machine, which
-    /// the VelmeLorBaseAddress setting points the import at.
+    /// the VelmeLorBaseAddress setting points the import at (in the company database's collection, as VelmeLorBuyerImportTests,
+    /// which sets the same setting, so the two never run at once).
     /// </summary>
+    [Collection("Company database")]
     public class VelmeLorUpdateTests
     {
-        private static async Task<(VelmeLorUpdateProductResponseModel Reply, string Form)> Send(string answer)
+        /// <summary>
+        /// Points the VelmeLorBaseAddress setting at a free port of this machine, ending in addressEnd after "/api" (the update
+        /// posts to the address itself, the list imports append their "/method"); returns the listener's prefix there.
+        /// </summary>
+        internal static string PointTheShopAtAFreePort(string addressEnd)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -25,7 +31,13 @@ namespace BLL.Tests
             var prefix = $"http://localhost:{port}/api/";
             var settings = typeof(ImportFromVelmeLor).Assembly.GetType("BLL.Properties.Settings");
             var current = settings.GetProperty("Default").GetValue(null);
-            settings.GetProperty("VelmeLorBaseAddress").SetValue(current, prefix);
+            settings.GetProperty("VelmeLorBaseAddress").SetValue(current, prefix.TrimEnd('/') + addressEnd);
+            return prefix;
+        }
+
+        private static async Task<(VelmeLorUpdateProductResponseModel Reply, string Form)> Send(string answer)
+        {
+            var prefix = PointTheShopAtAFreePort("/");
 
             using (var listener = new HttpListener())
             {
